@@ -392,70 +392,6 @@ namespace EldaTro
             Special_Deriv_Ya[15] = Obj1.RefineLetter(strKeyName + "Yruu", true);
             Special_Deriv_Ya[16] = Obj1.RefineLetter(strKeyName + "YI", true);
             Special_Deriv_Ya[17] = Obj1.RefineLetter("I", true);
-
-            Key_Deriv_i.Text = Obj1.RefineLetter(strKeyName + "i", false);
-            Key_Deriv_ii.Text = Obj1.RefineLetter(strKeyName + "ii", false);
-
-            Key_Deriv_u.Text = Obj1.RefineLetter(strKeyName + "u", false);
-            Key_Deriv_uu.Text = Obj1.RefineLetter(strKeyName + "uu", false);
-
-            Key_Deriv_e.Text = Obj1.RefineLetter(strKeyName + "e", false);
-            Key_Deriv_ei.Text = Obj1.RefineLetter(strKeyName + "ei", false);
-
-            Key_Deriv_o.Text = Obj1.RefineLetter(strKeyName + "o", false);
-            Key_Deriv_oe.Text = Obj1.RefineLetter(strKeyName + "oe", false);
-
-            Key_Deriv_au.Text = Obj1.RefineLetter(strKeyName + "au", false);
-            Key_Deriv_aau.Text = Obj1.RefineLetter(strKeyName + "aau", false);
-
-            Key_Deriv_ru.Text = Obj1.RefineLetter(strKeyName + "ru", false);
-            Key_Deriv_ruu.Text = Obj1.RefineLetter(strKeyName + "ruu", false);
-
-            Key_Deriv__I.Text = Obj1.RefineLetter(strKeyName + "I", false);
-
-            Key_Deriv___I.Text = Obj1.RefineLetter("I", false);
-
-            // SPECIAL CASE SET-01 "r"
-
-            Special_Deriv_r[0] = Obj1.RefineLetter(strKeyName + "r", true);
-            Special_Deriv_r[1] = Obj1.RefineLetter(strKeyName + "raa", true);
-            Special_Deriv_r[2] = Obj1.RefineLetter(strKeyName + "rA", true);
-            Special_Deriv_r[3] = Obj1.RefineLetter(strKeyName + "rAa", true);
-            Special_Deriv_r[4] = Obj1.RefineLetter(strKeyName + "ri", true);
-            Special_Deriv_r[5] = Obj1.RefineLetter(strKeyName + "rii", true);
-            Special_Deriv_r[6] = Obj1.RefineLetter(strKeyName + "ru", true);
-            Special_Deriv_r[7] = Obj1.RefineLetter(strKeyName + "ruu", true);
-            Special_Deriv_r[8] = Obj1.RefineLetter(strKeyName + "re", true);
-            Special_Deriv_r[9] = Obj1.RefineLetter(strKeyName + "rei", true);
-            Special_Deriv_r[10] = Obj1.RefineLetter(strKeyName + "ro", true);
-            Special_Deriv_r[11] = Obj1.RefineLetter(strKeyName + "roe", true);
-            Special_Deriv_r[12] = Obj1.RefineLetter(strKeyName + "rau", true);
-            Special_Deriv_r[13] = Obj1.RefineLetter(strKeyName + "raau", true);
-            Special_Deriv_r[14] = Obj1.RefineLetter(strKeyName + "rru", true);
-            Special_Deriv_r[15] = Obj1.RefineLetter(strKeyName + "rruu", true);
-            Special_Deriv_r[16] = Obj1.RefineLetter(strKeyName + "rI", true);
-            Special_Deriv_r[17] = Obj1.RefineLetter("I", true);
-
-            // SPECIAL CASE SET-01 "Ya"
-
-            Special_Deriv_Ya[0] = Obj1.RefineLetter(strKeyName + "Y", true);
-            Special_Deriv_Ya[1] = Obj1.RefineLetter(strKeyName + "Yaa", true);
-            Special_Deriv_Ya[2] = Obj1.RefineLetter(strKeyName + "YA", true);
-            Special_Deriv_Ya[3] = Obj1.RefineLetter(strKeyName + "YAa", true);
-            Special_Deriv_Ya[4] = Obj1.RefineLetter(strKeyName + "Yi", true);
-            Special_Deriv_Ya[5] = Obj1.RefineLetter(strKeyName + "Yii", true);
-            Special_Deriv_Ya[6] = Obj1.RefineLetter(strKeyName + "Yu", true);
-            Special_Deriv_Ya[7] = Obj1.RefineLetter(strKeyName + "Yuu", true);
-            Special_Deriv_Ya[8] = Obj1.RefineLetter(strKeyName + "Ye", true);
-            Special_Deriv_Ya[9] = Obj1.RefineLetter(strKeyName + "Yei", true);
-            Special_Deriv_Ya[10] = Obj1.RefineLetter(strKeyName + "Yo", true);
-            Special_Deriv_Ya[11] = Obj1.RefineLetter(strKeyName + "Yoe", true);
-            Special_Deriv_Ya[12] = Obj1.RefineLetter(strKeyName + "Yau", true);
-            Special_Deriv_Ya[13] = Obj1.RefineLetter(strKeyName + "Yaau", true);
-            Special_Deriv_Ya[14] = Obj1.RefineLetter(strKeyName + "Yru", true);
-            Special_Deriv_Ya[15] = Obj1.RefineLetter(strKeyName + "Yruu", true);
-            Special_Deriv_Ya[16] = Obj1.RefineLetter(strKeyName + "YI", true);
-            Special_Deriv_Ya[17] = Obj1.RefineLetter("I", true);
         }
 
 
@@ -539,6 +475,9 @@ namespace EldaTro
             // Splitting on '\n' as well as ' ' keeps each line's words separate. Runs of spaces
             // yield empty words, and each still adds one separating space.
             char[] delimiter = new char[] { ' ', '\n' };
+            // A line typed under Mono ends in "\n" alone; the '\r' that the letter tables turn
+            // into the output's line break is put back before it.
+            SrcText = SrcText.Replace("\r\n", "\n").Replace("\n", "\r\n");
             string[] Words = SrcText.Split(delimiter);
 
             // The bar is driven only if something else made it visible. In that case it is reset

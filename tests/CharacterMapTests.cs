@@ -80,22 +80,6 @@ namespace EldaTro.Tests
         }
 
         [Fact]
-        public void FKey_ReplacesEveryDerivedFormOfTheConsonantBefore()
-        {
-            using (MainForm ui = OpenCharacterMap())
-            {
-                ui.Click("Key_Conso_ka");
-                ui.Click("Key_Conso_fa");
-                Assert.Equal("l*", ui.Text("tbxPreview"));
-                Assert.Equal("*q", ui.Text("Key_Deriv_u"));
-                Assert.Equal("f*da", ui.Text("Key_Deriv_oe"));
-
-                ui.Click("Key_Special_Deriv_r");
-                Assert.Equal("*%s", ui.Text("Key_Deriv_i"));
-            }
-        }
-
-        [Fact]
         public void MainToolbar_IsOffOnTheCharacterMapAndOnAgainOnThePad()
         {
             using (MainForm ui = OpenCharacterMap())

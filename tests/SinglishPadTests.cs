@@ -12,7 +12,7 @@ namespace EldaTro.Tests
         {
             using (MainForm ui = new MainForm())
             {
-                ui.Get<TextBox>("tbxSource").Text = "amma\r\nmama gedara yanna 12.5, kohomada?";
+                ui.Get<TextBox>("tbxSource").Text = "amma\nmama gedara yanna 12.5, kohomada?";
                 Assert.Equal("wïu\r\nuu f.vr hkak 12.5\" fldfyduv@", ui.Text("tbxOutput"));
             }
         }

@@ -292,16 +292,15 @@ namespace EldaTro
             if (result == DialogResult.OK)
             {
                 string extention = Path.GetExtension(openFileDialog.FileName);
-                // Only files with the exact ".txt" extension are loaded. Because the comparison is
-                // case-sensitive, ".TXT" is skipped.
-                if (extention == ".txt")
+                // Only files with the ".txt" extension, in any case, are loaded.
+                if (extention.ToLower() == ".txt")
                 {
                     tbxSource.Text = File.ReadAllText(openFileDialog.FileName);
+                    // Only a loaded file clears the flag; a cancelled dialog keeps the unsaved text
+                    // marked.
+                    isNeedtoSave = false;
                 }
             }
-            // The flag is cleared even when the dialog was cancelled or the chosen file was not a
-            // .txt file.
-            isNeedtoSave = false;
         }
 
         private void SaveSinglishText()
@@ -327,15 +326,16 @@ namespace EldaTro
             if (result == DialogResult.OK)
             {
                 string extention = Path.GetExtension(saveFileDialog.FileName);
-                // Saving only happens for the exact ".txt" extension. Any other choice does
-                // nothing and shows no message.
-                if (extention == ".txt")
+                // Saving only happens for the ".txt" extension, in any case. Any other choice
+                // does nothing and shows no message.
+                if (extention.ToLower() == ".txt")
                 {
                     try
                     {
-                        StreamWriter sw = new StreamWriter(saveFileDialog.FileName);
-                        sw.Write(tbxSource.Text);
-                        sw.Close();
+                        using (StreamWriter sw = new StreamWriter(saveFileDialog.FileName))
+                        {
+                            sw.Write(tbxSource.Text);
+                        }
                         // The save flag is cleared only after the writer has closed without
                         // throwing.
                         isNeedtoSave = false;
@@ -394,8 +394,8 @@ namespace EldaTro
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // This follows the same flow as FormClosing. After Yes, the application exits even if
-            // the save dialog was cancelled or failed.
+            // This follows the same flow as FormClosing. After Yes, the application exits only
+            // when the text was saved.
             if (isNeedtoSave && tbxSource.Text.Trim() != "")
             {
                 DialogResult result = MessageBox.Show("Do you want to save the changes ?",
@@ -408,7 +408,10 @@ namespace EldaTro
                     if (tbxSource.Text.Trim() != "")
                     {
                         SaveSinglishText();
-                        Application.Exit();
+                        if (!isNeedtoSave)
+                        {
+                            Application.Exit();
+                        }
                     }
                     else
                     {
@@ -492,7 +495,11 @@ namespace EldaTro
         private void Copy_Click(object sender, EventArgs e)
         {
             tbxOutput.SelectionColor = Color.Black;
-            Clipboard.SetText(tbxOutput.SelectedText);
+            // The clipboard takes no empty text, so nothing selected copies nothing.
+            if (tbxOutput.SelectedText != "")
+            {
+                Clipboard.SetText(tbxOutput.SelectedText);
+            }
         }
 
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
@@ -511,6 +518,12 @@ namespace EldaTro
                     if (tbxSource.Text.Trim() != "")
                     {
                         SaveSinglishText();
+                        // A cancelled or failed save keeps the form open with its text.
+                        e.Cancel = isNeedtoSave;
+                        if (!e.Cancel)
+                        {
+                            checkForUpdate.StopThread();
+                        }
                     }
                     else
                     {

@@ -524,8 +524,11 @@ namespace EldaTro
         #region <<<<<<< Special Derived <Ya>
         private void Key_Special_Deriv__Ya_Click(object sender, EventArgs e)
         {
-            // Unlike the ra key, this handler has no "-" check on its own text, so it always
-            // rewrites the preview and appends "Y" to the current key sequence.
+            // As with the ra key, a key showing "-" has no form, so clicking it changes nothing.
+            if (Key_Special_Deriv__Ya.Text == "-")
+            {
+                return;
+            }
             if (tbxPreview.Text.Length > 1)
             {
                 tbxPreview.Text = tbxPreview.Text.Substring(0, tbxPreview.Text.Length - 1) + Key_Special_Deriv__Ya.Text;
@@ -650,7 +653,7 @@ namespace EldaTro
             {
                 sender = Key_Deriv__I;
             }
-            else if (SingText == "I")
+            else if (SingText == "I-")
             {
                 sender = Key_Deriv___I;
             }
@@ -693,9 +696,7 @@ namespace EldaTro
 
         private void Key_Deriv___Click(object sender, EventArgs e)
         {
-            // Enabled by the text of the aa key, not its own, so the plain form stays unavailable
-            // whenever this consonant has no aa form.
-            if (Key_Deriv__aa.Text != "-")
+            if (Key_Deriv__.Text != "-")
             {
                 // Passes "ei-" in special mode so GeneratePreview still picks the plain key but
                 // records a different suffix in the romanised sequence.

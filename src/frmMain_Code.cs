@@ -34,8 +34,8 @@ namespace EldaTro
 		}
 		private void Key_Deriv___I_Click(object sender, System.EventArgs e)
 		{
-			// This key and Key_Deriv__I both send "I" to GeneratePreview.
-			if (Key_Deriv___I.Text != "-")	GeneratePreview("I");
+			// "I-" tells this key apart from Key_Deriv__I; the romanised key box drops the dash.
+			if (Key_Deriv___I.Text != "-")	GeneratePreview("I-");
 		}
 		#endregion
 

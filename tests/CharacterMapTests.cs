@@ -30,6 +30,12 @@ namespace EldaTro.Tests
                 Assert.Equal("lS", ui.Text("tbxPreview"));
                 Assert.Equal("kii", ui.Text("tbxCurrentSinglishKey"));
                 Assert.False(ui.Get<GroupBox>("gbxDerivedSet02").Visible);
+
+                // The lone-I key gives its own form, not that of the consonant's I key.
+                ui.Click("Key_Conso_ka");
+                Assert.Equal("ff", ui.Text("Key_Deriv___I"));
+                ui.Click("Key_Deriv___I");
+                Assert.Equal("lSff", ui.Text("tbxPreview"));
             }
         }
 

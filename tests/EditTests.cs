@@ -38,6 +38,23 @@ namespace EldaTro.Tests
         }
 
         [Fact]
+        public void CopyOnTheOutputsMenu_CopiesTheSelection_AndNothingWithoutOne()
+        {
+            using (MainForm ui = new MainForm())
+            {
+                ui.Get<TextBox>("tbxSource").Text = "mama gedara";
+                RichTextBox output = ui.Get<RichTextBox>("tbxOutput");
+                Clipboard.SetText("x");
+                output.Select(0, 0);
+                ui.Click("Copy");
+                Assert.Equal("x", Clipboard.GetText());
+                output.Select(3, 4);
+                ui.Click("Copy");
+                Assert.Equal("f.vr", Clipboard.GetText());
+            }
+        }
+
+        [Fact]
         public void CtrlAInTheSinglishBox_SelectsTheWholeOutput()
         {
             using (MainForm ui = new MainForm())

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
@@ -22,7 +23,7 @@ namespace EldaTro.Tests
 
         public MainForm()
         {
-            // zsettings.xml and QSG.rtf are read from the working folder.
+            // zsettings.xml is read from the working folder.
             Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             Form = new frmMain();
             Form.Show();
@@ -84,6 +85,37 @@ namespace EldaTro.Tests
         public void Dispose()
         {
             Form.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// Answers, in order, the modal dialogs that the next steps open (Mono draws message boxes and
+    /// file dialogs as forms), and keeps their titles.
+    /// </summary>
+    public sealed class DialogAnswers : IDisposable
+    {
+        public readonly List<string> Titles = new List<string>();
+        readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+
+        public DialogAnswers(params DialogResult[] answers)
+        {
+            Queue<DialogResult> left = new Queue<DialogResult>(answers);
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                    if (form.Modal && form.DialogResult == DialogResult.None && left.Count > 0)
+                    {
+                        Titles.Add(form.Text);
+                        form.DialogResult = left.Dequeue();
+                        return;
+                    }
+            };
+            timer.Start();
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
         }
     }
 }

@@ -18,6 +18,16 @@ namespace EldaTro.Tests
         }
 
         [Fact]
+        public void LetterTables_GiveTheBareRFormsTheOeAndYIFormsAndTheirHalSigns()
+        {
+            using (MainForm ui = new MainForm())
+            {
+                ui.Get<TextBox>("tbxSource").Text = "Kr Br br mr dr tr Dr \\Nr qr poe Broe boe mYoe choe qroe qYI \\NYI \\Nri =";
+                Assert.Equal("L%a U%a n%a u%a v%a g%a V%a X%a ®%A fmda fU%da fnda fuHda fpda f®%dA ff®H ffXH Xs% Ha", ui.Text("tbxOutput"));
+            }
+        }
+
+        [Fact]
         public void TheLetterL_ConvertsAndTheRestOfTheWordFollows()
         {
             using (MainForm ui = new MainForm())

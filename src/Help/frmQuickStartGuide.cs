@@ -59,9 +59,8 @@ namespace EldaTro.Help
 
 			try 
 			{
-				// The relative path resolves against the process's current working directory, not
-				// the executable's folder.
-				rtfQuickHelp.LoadFile("QSG.rtf");
+				// The guide stands beside the program, whatever the working directory.
+				rtfQuickHelp.LoadFile(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "QSG.rtf"));
 			}
 			catch (Exception) 
 			{

@@ -96,12 +96,13 @@ namespace EldaTro.Options
             {
             }
 
-            // Loads the whole document, then closes the stream before the file is reopened for
-            // writing.
-            System.IO.FileStream fs = new System.IO.FileStream(this.path, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite, System.IO.FileShare.ReadWrite);
-            xmldoc = new XmlDocument();
-            xmldoc.Load(fs);
-            fs.Close();
+            // Loads the whole document, then closes the stream, even when loading fails, before
+            // the file is reopened for writing.
+            using (System.IO.FileStream fs = new System.IO.FileStream(this.path, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite, System.IO.FileShare.ReadWrite))
+            {
+                xmldoc = new XmlDocument();
+                xmldoc.Load(fs);
+            }
 
             XmlElement childnode = xmldoc.CreateElement("Setting");
             XmlAttribute attribute = xmldoc.CreateAttribute("SettingID");
@@ -144,10 +145,11 @@ namespace EldaTro.Options
                 this.CreateXmlFile();
             }
 
-            System.IO.FileStream fs = new System.IO.FileStream(this.path, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite, System.IO.FileShare.ReadWrite);
-            xmldoc = new XmlDocument();
-            xmldoc.Load(fs);
-            fs.Close();
+            using (System.IO.FileStream fs = new System.IO.FileStream(this.path, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite, System.IO.FileShare.ReadWrite))
+            {
+                xmldoc = new XmlDocument();
+                xmldoc.Load(fs);
+            }
 
             String s ="";
 

@@ -17,8 +17,7 @@ namespace EldaTro.clsRFive
 			// First match wins. "Dhru" and "Dhruu" resolve to "OD" and "ODD" only when
 			// isSpecialModeActive is false. Otherwise the later branches return "-". Some forms
 			// use single glyphs rather than composed strings: "Dh" gives "è", "Dhi" gives "ê",
-			// "Dhii" gives "ë". "Dhei" reuses "è" after the "f" prefix, giving "fè". "Dhr" and
-			// "Dhra" both give "O%".
+			// "Dhii" gives "ë". "Dhei" reuses "è" after the "f" prefix, giving "fè".
 			if (SingText == "Dha") {RetVal = "O";}			// Dk
 			else if (SingText == "Dhra") {RetVal = "O%";}	// Dk%
 			else if (SingText == "DhYa") {RetVal = "OH";}	// DkH
@@ -40,7 +39,7 @@ namespace EldaTro.clsRFive
 			else if (SingText == "Dhruu" && isSpecialModeActive == false){RetVal = "ODD";}	// DkDD
 			else if (SingText == "DhI") {RetVal = "ffO";}		// ff$k
 			else if (SingText == "I") {RetVal = "ff";}		// f
-			else if (SingText == "Dhr") {RetVal = "O%";}	// $k%
+			else if (SingText == "Dhr") {RetVal = "O%a";}	// $k%a
 			else if (SingText == "Dhraa") {RetVal = "O%d";}	// $k%d
 			else if (SingText == "DhrA") {RetVal = "O%e";}	// $k%e
 			else if (SingText == "DhrAa") {RetVal = "O%E";}	// $k%E

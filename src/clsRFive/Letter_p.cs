@@ -120,9 +120,7 @@ namespace EldaTro.clsRFive
             {
 
 
-                // This key ends in "A", while the matching "oe" entries in the other consonants
-                // end in "a".
-                SText = "fmdA";
+                SText = "fmda";
 
             }
             else if (SingText == "pau")

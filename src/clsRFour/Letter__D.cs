@@ -19,7 +19,7 @@ namespace EldaTro.clsRFour
 			// "Druu" appear twice. With isSpecialModeActive false they match near the top and give
 			// "VD" and "VDD". With it true they skip those branches and reach the later ones,
 			// which give "-". "Drru" and "Drruu" have their own branches and ignore the mode.
-			// "Dra" and "Dr" both give "V%". "I" gives "ff" in either mode, unlike Letter_r, where
+			// "I" gives "ff" in either mode, unlike Letter_r, where
 			// special mode sends it to "-". Endings keep one pattern across the base, "r" and "Y"
 			// sets: "aa" appends "d", "A" "e", "Aa" "E", "au" adds a leading "f" and a trailing
 			// "!". For example, "DYau" gives "f" + "VH" + "!" = "fVH!".
@@ -44,7 +44,7 @@ namespace EldaTro.clsRFour
 			else if (SingText == "Druu" && isSpecialModeActive == false){RetVal = "VDD";}	// DD
 			else if (SingText == "DI") {RetVal = "ffV";}	// ffD
 			else if (SingText == "I") {RetVal = "ff";}		// f
-			else if (SingText == "Dr") {RetVal = "V%";}		// $%
+			else if (SingText == "Dr") {RetVal = "V%a";}		// $%a
 			else if (SingText == "Draa") {RetVal = "V%d";}	// $%d
 			else if (SingText == "DrA") {RetVal = "V%e";}	// $%e
 			else if (SingText == "DrAa") {RetVal = "V%E";}	// $%E
@@ -72,7 +72,7 @@ namespace EldaTro.clsRFour
 			else if (SingText == "DYe") {RetVal = "fVH";}		//f$H
 			else if (SingText == "DYei") {RetVal = "fVHa";}		//f$Ha
 			else if (SingText == "DYo") {RetVal = "fVHd";}		//f$Hd
-			else if (SingText == "DYoe") {RetVal = "fVHdA";}	//f$HdA
+			else if (SingText == "DYoe") {RetVal = "fVHda";}	//f$Hda
 			else if (SingText == "DYau") {RetVal = "fVH!";}		//f$H!
 			else if (SingText == "DYaau") {RetVal = "VH!";}		// $H!
 			else if (SingText == "DYru") {RetVal = "VHD";}		//$HD

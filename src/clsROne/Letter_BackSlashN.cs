@@ -129,7 +129,7 @@ namespace EldaTro.clsROne
             }
             else if (SingText == "\\Nr")
             {
-                strPanamaReturnString = "X%"; //nr
+                strPanamaReturnString = "X%a"; //nr
 
             }
             else if (SingText == "\\Nraa")
@@ -149,7 +149,7 @@ namespace EldaTro.clsROne
             }
             else if (SingText == "\\Nri")
             {
-                strPanamaReturnString = "Ù%"; //nri
+                strPanamaReturnString = "Xs%"; //nri
 
             }
             else if (SingText == "\\Nrii")
@@ -294,7 +294,7 @@ namespace EldaTro.clsROne
             }
             else if (SingText == "\\NYI")
             {
-                strPanamaReturnString = "ffX"; //nyI
+                strPanamaReturnString = "ffXH"; //nyI
 
             }
             else

@@ -106,7 +106,7 @@ namespace EldaTro.clsROne
             }
             else if (SingText == "Kr")
             {
-                NewText = "L%";
+                NewText = "L%a";
             }
             else if (SingText == "Kraa")
             {

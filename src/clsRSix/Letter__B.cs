@@ -18,8 +18,7 @@ namespace EldaTro.clsRSix
             // Every branch below assigns this. The empty initial value is never returned.
             string SinhalaFont = "";
             // The first match wins. This matters only for "Bru" and "Bruu", which appear twice and
-            // are told apart by isSpecialModeActive. The chain is also ordered so that "Bra" and
-            // "Br" both yield "U%".
+            // are told apart by isSpecialModeActive.
             if (SingText == "Ba") { SinhalaFont = "U"; }
             else if (SingText == "Bra") { SinhalaFont = "U%"; }
             else if (SingText == "BYa") { SinhalaFont = "UH"; }
@@ -41,7 +40,7 @@ namespace EldaTro.clsRSix
             else if (SingText == "Bruu" && isSpecialModeActive == false) { SinhalaFont = "UDD"; }
             else if (SingText == "BI") { SinhalaFont = "ffU"; }
             else if (SingText == "I") { SinhalaFont = "ff"; }
-            else if (SingText == "Br") { SinhalaFont = "U%"; }
+            else if (SingText == "Br") { SinhalaFont = "U%a"; }
             else if (SingText == "Braa") { SinhalaFont = "U%d"; }
             else if (SingText == "BrA") { SinhalaFont = "U%e"; }
             else if (SingText == "BrAa") { SinhalaFont = "U%E"; }
@@ -52,7 +51,7 @@ namespace EldaTro.clsRSix
             else if (SingText == "Bre") { SinhalaFont = "fU%"; }
             else if (SingText == "Brei") { SinhalaFont = "fò%"; }
             else if (SingText == "Bro") { SinhalaFont = "fU%d"; }
-            else if (SingText == "Broe") { SinhalaFont = "fU%dA"; }
+            else if (SingText == "Broe") { SinhalaFont = "fU%da"; }
             else if (SingText == "Brau") { SinhalaFont = "fU%!"; }
             else if (SingText == "Braau") { SinhalaFont = "U%!"; }
             else if (SingText == "Brru") { SinhalaFont = "U%D"; }

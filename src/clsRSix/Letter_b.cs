@@ -16,8 +16,8 @@ namespace EldaTro.clsRSix
 		
 			// First match wins. "bru" and "bruu" give "nD" and "nDD" only with isSpecialModeActive
 			// false. In special mode, their later duplicates give "-". The halant, "i" and "ii"
-			// forms use single glyphs ("í", "ì", "î"), and "bei" is "f" + "í". "br" and "bra" both
-			// give "n%". For example, "bYau" gives "f" + "nH" + "!" = "fnH!".
+			// forms use single glyphs ("í", "ì", "î"), and "bei" is "f" + "í". For example,
+			// "bYau" gives "f" + "nH" + "!" = "fnH!".
 			if (SingText == "ba") {RetVal = "n";}			// bk 
 			else if (SingText == "bra") {RetVal = "n%";}	// bk%
 			else if (SingText == "bYa") {RetVal = "nH";}	// bkH
@@ -32,14 +32,14 @@ namespace EldaTro.clsRSix
 			else if (SingText == "be") {RetVal = "fn";}		// f$k
 			else if (SingText == "bei") {RetVal = "fí";}	// f$ k
 			else if (SingText == "bo") {RetVal = "fnd";}	// f$ kd 
-			else if (SingText == "boe") {RetVal = "fndA";}	// f$ kda 
+			else if (SingText == "boe") {RetVal = "fnda";}	// f$ kda 
 			else if (SingText == "bau") {RetVal = "fn!";}	// f$ k!
 			else if (SingText == "baau") {RetVal = "n!";}	// bk!
 			else if (SingText == "bru" && isSpecialModeActive == false){RetVal = "nD";}		// bkD
 			else if (SingText == "bruu" && isSpecialModeActive == false){RetVal = "nDD";}	// bkDD
 			else if (SingText == "bI") {RetVal = "ffn";}	// ffk
 			else if (SingText == "I") {RetVal = "ff";}		// ff
-			else if (SingText == "br") {RetVal = "n%";}	// bk%a
+			else if (SingText == "br") {RetVal = "n%a";}	// bk%a
 			else if (SingText == "braa") {RetVal = "n%d";}	// bk%d
 			else if (SingText == "brA") {RetVal = "n%e";}	// bk%e
 			else if (SingText == "brAa") {RetVal = "n%E";}	// bk%E

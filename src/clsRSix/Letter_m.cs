@@ -126,7 +126,7 @@ namespace EldaTro.clsRSix
             }
             else if (SingText == "mr")
             {
-                strPanamaReturnString = "u%"; //mr
+                strPanamaReturnString = "u%a"; //mr
 
             }
             else if (SingText == "mraa")
@@ -266,10 +266,7 @@ namespace EldaTro.clsRSix
             }
             else if (SingText == "mYoe")
             {
-                // This result ends in capital "A", while every other "oe" form in these tables
-                // ends in lowercase "a". Because the font is case-sensitive, these are different
-                // glyphs.
-                strPanamaReturnString = "fuHdA"; //mYoe
+                strPanamaReturnString = "fuHda"; //mYoe
 
             }
             else if (SingText == "mYau")

@@ -166,7 +166,7 @@ namespace EldaTro.clsRThree
             {
 
 
-                SText = "v%";
+                SText = "v%a";
 
             }
             else if (SingText == "draa")

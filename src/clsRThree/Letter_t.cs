@@ -106,7 +106,7 @@ namespace EldaTro.clsRThree
             }
             else if (SingText == "tr")
             {
-                funStr = "g%";
+                funStr = "g%a";
             }
             else if (SingText == "traa")
             {

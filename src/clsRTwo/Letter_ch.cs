@@ -17,7 +17,7 @@ namespace EldaTro.clsRTwo
 			// First match wins. "chru" and "chruu" give "pD" and "pDD" only when
 			// isSpecialModeActive is false. When it is true, the later duplicates return "-". The
 			// halant, "i" and "ii" forms use single glyphs ("É", "Ñ", "Ö"). "chei" and "chrei"
-			// reuse "É" after the "f" prefix. "chr" and "chra" both give "p%".
+			// reuse "É" after the "f" prefix.
 			if (SingText == "cha") {RetVal = "p";}			// chk 
 			else if (SingText == "chra") {RetVal = "p%";}	// chk%
 			else if (SingText == "chYa") {RetVal = "pH";}	// chkH
@@ -32,14 +32,14 @@ namespace EldaTro.clsRTwo
 			else if (SingText == "che") {RetVal = "fp";}	// f$k
 			else if (SingText == "chei") {RetVal = "fÉ";}	// f$ k
 			else if (SingText == "cho") {RetVal = "fpd";}	// f$ kd 
-			else if (SingText == "choe") {RetVal = "fpdA";}	// f$ kda 
+			else if (SingText == "choe") {RetVal = "fpda";}	// f$ kda 
 			else if (SingText == "chau") {RetVal = "fp!";}	// f$ k!
 			else if (SingText == "chaau") {RetVal = "p!";}	// chk!
 			else if (SingText == "chru" && isSpecialModeActive == false){RetVal = "pD";}		// chkD
 			else if (SingText == "chruu" && isSpecialModeActive == false){RetVal = "pDD";}	// chkDD
 			else if (SingText == "chI") {RetVal = "ffp";}	// ffk
 			else if (SingText == "I") {RetVal = "ff";}		// ff
-			else if (SingText == "chr") {RetVal = "p%";}	// chk%a
+			else if (SingText == "chr") {RetVal = "p%a";}	// chk%a
 			else if (SingText == "chraa") {RetVal = "p%d";}	// chk%d
 			else if (SingText == "chrA") {RetVal = "p%e";}	// chk%e
 			else if (SingText == "chrAa") {RetVal = "p%E";}	// chk%E

@@ -112,7 +112,7 @@ namespace EldaTro.clsRTwo
                 }
                 else if (SingText == "qr")
                 {
-                    funStr = "®%";
+                    funStr = "®%A";
                 }
                 else if (SingText == "qraa")
                 {
@@ -156,7 +156,7 @@ namespace EldaTro.clsRTwo
                 }
                 else if (SingText == "qroe")
                 {
-                    funStr = "f®%da";
+                    funStr = "f®%dA";
                 }
                 else if (SingText == "qrau")
                 {
@@ -244,7 +244,7 @@ namespace EldaTro.clsRTwo
                 }
                 else if (SingText == "qYI")
                 {
-                    funStr = "ff®";
+                    funStr = "ff®H";
                 }
 
                 else
@@ -342,7 +342,7 @@ namespace EldaTro.clsRTwo
                 }
                 else if (SingText == "qr")
                 {
-                    funStr = "CO%";
+                    funStr = "CO%A";
                 }
                 else if (SingText == "qraa")
                 {
@@ -386,7 +386,7 @@ namespace EldaTro.clsRTwo
                 }
                 else if (SingText == "qroe")
                 {
-                    funStr = "fCO%da";
+                    funStr = "fCO%dA";
                 }
                 else if (SingText == "qrau")
                 {
@@ -474,7 +474,7 @@ namespace EldaTro.clsRTwo
                 }
                 else if (SingText == "qYI")
                 {
-                    funStr = "ffCO";
+                    funStr = "ffCOH";
                 }
 
                 else

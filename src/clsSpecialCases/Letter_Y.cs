@@ -61,7 +61,7 @@ namespace EldaTro.clsSpecialCases
             }
             else if (SingText == "=")
             {
-                NewText = "HA";
+                NewText = "Ha";
             }
             else
             {

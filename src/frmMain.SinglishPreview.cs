@@ -1,4 +1,4 @@
-#region "Namesapce Imports"
+#region "Namespace Imports"
 
 using System;
 using System.Windows.Forms;

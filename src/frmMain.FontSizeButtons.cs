@@ -54,8 +54,8 @@ namespace EldaTro
                 selectedFont = item.FontName;
                 selectedFontSize = item.FontSize;
                 selectedFontSize = item.PresentationFontSize;
-                selectedFontStyle = item.zFontStyle;
-                selectedFontStyle = item.zPresentationFontStyle;
+                selectedFontStyle = item.FontStyle;
+                selectedFontStyle = item.PresentationFontStyle;
 
             SetSinglishMode(selectedFont, selectedFontSize, selectedFontStyle);
         }

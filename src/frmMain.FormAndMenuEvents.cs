@@ -115,7 +115,7 @@ namespace EldaTro
             string FontName = "";
             float FontSize = 0.0F;
             float FontSizeToShowInPresentation = 0.0F;
-            FontStyle zFontStyle, zPresentationFontStyle;
+            FontStyle FontStyle, PresentationFontStyle;
 
             // The cast assumes the list only holds FontItem entries, which is what LoadFontStyles
             // adds.
@@ -125,14 +125,14 @@ namespace EldaTro
             FontName = x.FontName;
             FontSize = x.FontSize;
             FontSizeToShowInPresentation = x.PresentationFontSize;
-            zFontStyle = x.zFontStyle;
-            zPresentationFontStyle = x.zPresentationFontStyle;
+            FontStyle = x.FontStyle;
+            PresentationFontStyle = x.PresentationFontStyle;
 
             // The preview is regenerated before the character keys and Singlish mode are applied
             // with the new font.
             GenerateSinglishPreview();
-            SetCharacterKeys(FontName, FontSize, FontSizeToShowInPresentation, zFontStyle, zPresentationFontStyle);
-            SetSinglishMode(FontName, FontSizeToShowInPresentation, zPresentationFontStyle);
+            SetCharacterKeys(FontName, FontSize, FontSizeToShowInPresentation, FontStyle, PresentationFontStyle);
+            SetSinglishMode(FontName, FontSizeToShowInPresentation, PresentationFontStyle);
             cmbFontList.Focus();
         }
 
@@ -141,8 +141,8 @@ namespace EldaTro
             int AdjMode = 0;
             string FontName = cmbFontList.Text;
 
-            clsCharMapFontAdjust zCharMapFontAdj = new clsCharMapFontAdjust();
-            AdjMode = zCharMapFontAdj.SelectFontAdjustmentMode(FontName);
+            clsCharMapFontAdjust charMapFontAdjust = new clsCharMapFontAdjust();
+            AdjMode = charMapFontAdjust.SelectFontAdjustmentMode(FontName);
 
             return AdjMode;
         }
@@ -558,8 +558,8 @@ namespace EldaTro
             this.TopMost = false;
             this.Select();
             string onStartup = "";
-            clsXMLSettings zXMLSettings = new clsXMLSettings();
-            onStartup = zXMLSettings.CheckSettings(0); //0 - for startup
+            clsXMLSettings xmlSettings = new clsXMLSettings();
+            onStartup = xmlSettings.CheckSettings(0); //0 - for startup
             // The update check and the dialog both run only when startup setting 0 is "1".
             if (onStartup == "1")
             {
@@ -592,10 +592,10 @@ namespace EldaTro
                 {
 
                     string onStartup = "";
-                    clsXMLSettings zXMLSettings = new clsXMLSettings();
+                    clsXMLSettings xmlSettings = new clsXMLSettings();
                     // The startup setting is checked again because this runs after the update
                     // check, and the dialog is shown only while the option is still "1".
-                    onStartup = zXMLSettings.CheckSettings(0); //0 - for startup
+                    onStartup = xmlSettings.CheckSettings(0); //0 - for startup
                     if (onStartup == "1")
                     {
                         frmOnlineUpdate FrmOnlineUpdate = new frmOnlineUpdate(version, homeUrl, installerUrl);
@@ -950,7 +950,7 @@ namespace EldaTro
                 string FontName = "";
                 float FontSize = 0.0F;
                 float FontSizeToShowInPresentation = 0.0F;
-                FontStyle zFontStyle, zPresentationFontStyle;
+                FontStyle FontStyle, PresentationFontStyle;
 
                 FontItem x = (FontItem)cmbFontList.SelectedItem;
 
@@ -958,11 +958,11 @@ namespace EldaTro
                 FontName = x.FontName;
                 FontSize = x.FontSize;
                 FontSizeToShowInPresentation = x.PresentationFontSize;
-                zFontStyle = x.zFontStyle;
-                zPresentationFontStyle = x.zPresentationFontStyle;
+                FontStyle = x.FontStyle;
+                PresentationFontStyle = x.PresentationFontStyle;
                 
-                SetCharacterKeys(FontName, FontSize, FontSizeToShowInPresentation, zFontStyle, zPresentationFontStyle);
-                SetSinglishMode(FontName, FontSizeToShowInPresentation, zPresentationFontStyle);
+                SetCharacterKeys(FontName, FontSize, FontSizeToShowInPresentation, FontStyle, PresentationFontStyle);
+                SetSinglishMode(FontName, FontSizeToShowInPresentation, PresentationFontStyle);
             }
         }
 

@@ -490,7 +490,7 @@ namespace EldaTro
 
             foreach (string Word in Words)
             {
-                tmpRefinedWord = ZSinglishWordProcess(Word.ToString());
+                tmpRefinedWord = SinglishWordProcess(Word.ToString());
                 // The first word gets no leading space. Every later word is preceded by one space,
                 // unless the word before it produced a line break.
                 if (WordIndex == 0)
@@ -542,7 +542,7 @@ namespace EldaTro
         /// Every word, including the empty one left by two delimiters in a row, is converted by
         /// splitting it into the longest segments the letter tables recognise.
         /// </summary>
-        private String ZSinglishWordProcess(String SrcWord)
+        private String SinglishWordProcess(String SrcWord)
         {
             // Main Working Source
             String tmpRefinedWord = "";

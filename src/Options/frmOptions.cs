@@ -84,8 +84,8 @@ namespace EldaTro.Options
         public frmOptions()
         {
             InitializeComponent();
-            clsXMLSettings zXMLSettings = new clsXMLSettings();
-            chkCheckForUpdates.Checked = zXMLSettings.CheckSettings(0) == "1"; //0 - for startup
+            clsXMLSettings xmlSettings = new clsXMLSettings();
+            chkCheckForUpdates.Checked = xmlSettings.CheckSettings(0) == "1"; //0 - for startup
         }
 
         private void btnOK_Click(object sender, EventArgs e)
@@ -93,8 +93,8 @@ namespace EldaTro.Options
             // AddSetting appends and CheckSettings reads the first Setting, so the file is started
             // afresh to make the new choice setting 0.
             System.IO.File.Delete("zsettings.xml");
-            clsXMLSettings zXMLSettings = new clsXMLSettings();
-            zXMLSettings.AddSetting("0", chkCheckForUpdates.Checked ? "1" : "0");
+            clsXMLSettings xmlSettings = new clsXMLSettings();
+            xmlSettings.AddSetting("0", chkCheckForUpdates.Checked ? "1" : "0");
             this.Close();
         }
 

@@ -16,17 +16,17 @@ namespace EldaTro.clsGUISupport
         /// A separate size and style for the display font, kept apart from the typing font values.
         /// </summary>
         public float PresentationFontSize;
-        public FontStyle zFontStyle;
-        public FontStyle zPresentationFontStyle;
+        public FontStyle FontStyle;
+        public FontStyle PresentationFontStyle;
         
 
-        public FontItem(string fontname, float fontsize, float presentationfontsize, FontStyle zfontstyle, FontStyle zpresentationfontstyle)
+        public FontItem(string fontname, float fontsize, float presentationfontsize, FontStyle fontstyle, FontStyle presentationfontstyle)
         {
             this.FontName = fontname;
             this.FontSize = fontsize;
             this.PresentationFontSize = presentationfontsize;
-            this.zFontStyle = zfontstyle;
-            this.zPresentationFontStyle = zpresentationfontstyle;
+            this.FontStyle = fontstyle;
+            this.PresentationFontStyle = presentationfontstyle;
 
         }
 

@@ -44,7 +44,7 @@ namespace EldaTro
         private void Key_Conso_sa_Click(object sender, EventArgs e)
         {
             String strKeyName = "s";
-            clsREight.Letter_s Obj1 = new clsREight.Letter_s();
+            clsREight.Letter_s L_s = new clsREight.Letter_s();
 
             // Pressing a consonant leaves special mode, so the derived panels show the ordinary
             // forms computed below.
@@ -53,88 +53,88 @@ namespace EldaTro
             gbxDerivedSet02.Visible = true;
             // Only the base syllable is added to the preview. The derived forms are shown on the
             // keys but are not typed.
-            tbxPreview.Text = (tbxPreview.Text + Obj1.RefineLetter("sa", false));
+            tbxPreview.Text = (tbxPreview.Text + L_s.RefineLetter("sa", false));
             // tbxCurrentKey feeds tbxCurrentSinglishKey through its TextChanged handler, so
             // setting it also updates the romanised key shown.
             tbxCurrentKey.Text = strKeyName;
-            Key_Special_Deriv_r.Text = Obj1.RefineLetter("sra", false);
-            Key_Special_Deriv__Ya.Text = Obj1.RefineLetter("sYa", false);
+            Key_Special_Deriv_r.Text = L_s.RefineLetter("sra", false);
+            Key_Special_Deriv__Ya.Text = L_s.RefineLetter("sYa", false);
 
-            Key_Deriv__.Text = Obj1.RefineLetter(strKeyName, false);
-            Key_Deriv__aa.Text = Obj1.RefineLetter(strKeyName + "aa", false);
+            Key_Deriv__.Text = L_s.RefineLetter(strKeyName, false);
+            Key_Deriv__aa.Text = L_s.RefineLetter(strKeyName + "aa", false);
 
-            Key_Deriv__A.Text = Obj1.RefineLetter(strKeyName + "A", false);
-            Key_Deriv_Aa.Text = Obj1.RefineLetter(strKeyName + "Aa", false);
+            Key_Deriv__A.Text = L_s.RefineLetter(strKeyName + "A", false);
+            Key_Deriv_Aa.Text = L_s.RefineLetter(strKeyName + "Aa", false);
 
-            Key_Deriv_i.Text = Obj1.RefineLetter(strKeyName + "i", false);
+            Key_Deriv_i.Text = L_s.RefineLetter(strKeyName + "i", false);
 
-            Key_Deriv_ii.Text = Obj1.RefineLetter(strKeyName + "ii", false);
+            Key_Deriv_ii.Text = L_s.RefineLetter(strKeyName + "ii", false);
 
-            Key_Deriv_u.Text = Obj1.RefineLetter(strKeyName + "u", false);
-            Key_Deriv_uu.Text = Obj1.RefineLetter(strKeyName + "uu", false);
+            Key_Deriv_u.Text = L_s.RefineLetter(strKeyName + "u", false);
+            Key_Deriv_uu.Text = L_s.RefineLetter(strKeyName + "uu", false);
 
-            Key_Deriv_e.Text = Obj1.RefineLetter(strKeyName + "e", false);
-            Key_Deriv_ei.Text = Obj1.RefineLetter(strKeyName + "ei", false);
+            Key_Deriv_e.Text = L_s.RefineLetter(strKeyName + "e", false);
+            Key_Deriv_ei.Text = L_s.RefineLetter(strKeyName + "ei", false);
 
-            Key_Deriv_o.Text = Obj1.RefineLetter(strKeyName + "o", false);
-            Key_Deriv_oe.Text = Obj1.RefineLetter(strKeyName + "oe", false);
+            Key_Deriv_o.Text = L_s.RefineLetter(strKeyName + "o", false);
+            Key_Deriv_oe.Text = L_s.RefineLetter(strKeyName + "oe", false);
 
-            Key_Deriv_au.Text = Obj1.RefineLetter(strKeyName + "au", false);
-            Key_Deriv_aau.Text = Obj1.RefineLetter(strKeyName + "aau", false);
+            Key_Deriv_au.Text = L_s.RefineLetter(strKeyName + "au", false);
+            Key_Deriv_aau.Text = L_s.RefineLetter(strKeyName + "aau", false);
 
-            Key_Deriv_ru.Text = Obj1.RefineLetter(strKeyName + "ru", false);
-            Key_Deriv_ruu.Text = Obj1.RefineLetter(strKeyName + "ruu", false);
+            Key_Deriv_ru.Text = L_s.RefineLetter(strKeyName + "ru", false);
+            Key_Deriv_ruu.Text = L_s.RefineLetter(strKeyName + "ruu", false);
 
-            Key_Deriv__I.Text = Obj1.RefineLetter(strKeyName + "I", false);
+            Key_Deriv__I.Text = L_s.RefineLetter(strKeyName + "I", false);
             // This entry passes "I" alone, without the consonant, so it comes out the same for
             // every consonant key.
-            Key_Deriv___I.Text = Obj1.RefineLetter("I", false);
+            Key_Deriv___I.Text = L_s.RefineLetter("I", false);
 
             // SPECIAL CASE SET-01 "r"
 
-            Special_Deriv_r[0] = Obj1.RefineLetter(strKeyName + "r", true);
+            Special_Deriv_r[0] = L_s.RefineLetter(strKeyName + "r", true);
             // The r and Ya arrays use the same 18-slot order as the ordinary key panel: base, aa,
             // A, Aa, i, ii, u, uu, e, ei, o, oe, au, aau, ru, ruu, I, then the lone "I". Here the
             // flag passed is true instead of false. Code that indexes these arrays depends on this
             // order being the same in every consonant handler.
-            Special_Deriv_r[1] = Obj1.RefineLetter(strKeyName + "raa", true);
-            Special_Deriv_r[2] = Obj1.RefineLetter(strKeyName + "rA", true);
-            Special_Deriv_r[3] = Obj1.RefineLetter(strKeyName + "rAa", true);
-            Special_Deriv_r[4] = Obj1.RefineLetter(strKeyName + "ri", true);
-            Special_Deriv_r[5] = Obj1.RefineLetter(strKeyName + "rii", true);
-            Special_Deriv_r[6] = Obj1.RefineLetter(strKeyName + "ru", true);
-            Special_Deriv_r[7] = Obj1.RefineLetter(strKeyName + "ruu", true);
-            Special_Deriv_r[8] = Obj1.RefineLetter(strKeyName + "re", true);
-            Special_Deriv_r[9] = Obj1.RefineLetter(strKeyName + "rei", true);
-            Special_Deriv_r[10] = Obj1.RefineLetter(strKeyName + "ro", true);
-            Special_Deriv_r[11] = Obj1.RefineLetter(strKeyName + "roe", true);
-            Special_Deriv_r[12] = Obj1.RefineLetter(strKeyName + "rau", true);
-            Special_Deriv_r[13] = Obj1.RefineLetter(strKeyName + "raau", true);
-            Special_Deriv_r[14] = Obj1.RefineLetter(strKeyName + "rru", true);
-            Special_Deriv_r[15] = Obj1.RefineLetter(strKeyName + "rruu", true);
-            Special_Deriv_r[16] = Obj1.RefineLetter(strKeyName + "rI", true);
-            Special_Deriv_r[17] = Obj1.RefineLetter("I", true);
+            Special_Deriv_r[1] = L_s.RefineLetter(strKeyName + "raa", true);
+            Special_Deriv_r[2] = L_s.RefineLetter(strKeyName + "rA", true);
+            Special_Deriv_r[3] = L_s.RefineLetter(strKeyName + "rAa", true);
+            Special_Deriv_r[4] = L_s.RefineLetter(strKeyName + "ri", true);
+            Special_Deriv_r[5] = L_s.RefineLetter(strKeyName + "rii", true);
+            Special_Deriv_r[6] = L_s.RefineLetter(strKeyName + "ru", true);
+            Special_Deriv_r[7] = L_s.RefineLetter(strKeyName + "ruu", true);
+            Special_Deriv_r[8] = L_s.RefineLetter(strKeyName + "re", true);
+            Special_Deriv_r[9] = L_s.RefineLetter(strKeyName + "rei", true);
+            Special_Deriv_r[10] = L_s.RefineLetter(strKeyName + "ro", true);
+            Special_Deriv_r[11] = L_s.RefineLetter(strKeyName + "roe", true);
+            Special_Deriv_r[12] = L_s.RefineLetter(strKeyName + "rau", true);
+            Special_Deriv_r[13] = L_s.RefineLetter(strKeyName + "raau", true);
+            Special_Deriv_r[14] = L_s.RefineLetter(strKeyName + "rru", true);
+            Special_Deriv_r[15] = L_s.RefineLetter(strKeyName + "rruu", true);
+            Special_Deriv_r[16] = L_s.RefineLetter(strKeyName + "rI", true);
+            Special_Deriv_r[17] = L_s.RefineLetter("I", true);
 
             // SPECIAL CASE SET-01 "Ya"
 
-            Special_Deriv_Ya[0] = Obj1.RefineLetter(strKeyName + "Y", true);
-            Special_Deriv_Ya[1] = Obj1.RefineLetter(strKeyName + "Yaa", true);
-            Special_Deriv_Ya[2] = Obj1.RefineLetter(strKeyName + "YA", true);
-            Special_Deriv_Ya[3] = Obj1.RefineLetter(strKeyName + "YAa", true);
-            Special_Deriv_Ya[4] = Obj1.RefineLetter(strKeyName + "Yi", true);
-            Special_Deriv_Ya[5] = Obj1.RefineLetter(strKeyName + "Yii", true);
-            Special_Deriv_Ya[6] = Obj1.RefineLetter(strKeyName + "Yu", true);
-            Special_Deriv_Ya[7] = Obj1.RefineLetter(strKeyName + "Yuu", true);
-            Special_Deriv_Ya[8] = Obj1.RefineLetter(strKeyName + "Ye", true);
-            Special_Deriv_Ya[9] = Obj1.RefineLetter(strKeyName + "Yei", true);
-            Special_Deriv_Ya[10] = Obj1.RefineLetter(strKeyName + "Yo", true);
-            Special_Deriv_Ya[11] = Obj1.RefineLetter(strKeyName + "Yoe", true);
-            Special_Deriv_Ya[12] = Obj1.RefineLetter(strKeyName + "Yau", true);
-            Special_Deriv_Ya[13] = Obj1.RefineLetter(strKeyName + "Yaau", true);
-            Special_Deriv_Ya[14] = Obj1.RefineLetter(strKeyName + "Yru", true);
-            Special_Deriv_Ya[15] = Obj1.RefineLetter(strKeyName + "Yruu", true);
-            Special_Deriv_Ya[16] = Obj1.RefineLetter(strKeyName + "YI", true);
-            Special_Deriv_Ya[17] = Obj1.RefineLetter("I", true);
+            Special_Deriv_Ya[0] = L_s.RefineLetter(strKeyName + "Y", true);
+            Special_Deriv_Ya[1] = L_s.RefineLetter(strKeyName + "Yaa", true);
+            Special_Deriv_Ya[2] = L_s.RefineLetter(strKeyName + "YA", true);
+            Special_Deriv_Ya[3] = L_s.RefineLetter(strKeyName + "YAa", true);
+            Special_Deriv_Ya[4] = L_s.RefineLetter(strKeyName + "Yi", true);
+            Special_Deriv_Ya[5] = L_s.RefineLetter(strKeyName + "Yii", true);
+            Special_Deriv_Ya[6] = L_s.RefineLetter(strKeyName + "Yu", true);
+            Special_Deriv_Ya[7] = L_s.RefineLetter(strKeyName + "Yuu", true);
+            Special_Deriv_Ya[8] = L_s.RefineLetter(strKeyName + "Ye", true);
+            Special_Deriv_Ya[9] = L_s.RefineLetter(strKeyName + "Yei", true);
+            Special_Deriv_Ya[10] = L_s.RefineLetter(strKeyName + "Yo", true);
+            Special_Deriv_Ya[11] = L_s.RefineLetter(strKeyName + "Yoe", true);
+            Special_Deriv_Ya[12] = L_s.RefineLetter(strKeyName + "Yau", true);
+            Special_Deriv_Ya[13] = L_s.RefineLetter(strKeyName + "Yaau", true);
+            Special_Deriv_Ya[14] = L_s.RefineLetter(strKeyName + "Yru", true);
+            Special_Deriv_Ya[15] = L_s.RefineLetter(strKeyName + "Yruu", true);
+            Special_Deriv_Ya[16] = L_s.RefineLetter(strKeyName + "YI", true);
+            Special_Deriv_Ya[17] = L_s.RefineLetter("I", true);
             
         }
         /// <summary>
@@ -144,84 +144,84 @@ namespace EldaTro
         private void Key_Conso_ha_Click(object sender, EventArgs e)
         {
             String strKeyName = "h";
-            clsREight.Letter_h Obj1 = new clsREight.Letter_h();
+            clsREight.Letter_h L_h = new clsREight.Letter_h();
             isSpecialModeActive = false;
             gbxDerivedSet01.Visible = true;
             gbxDerivedSet02.Visible = true;
-            tbxPreview.Text = (tbxPreview.Text + Obj1.RefineLetter("ha", false));
+            tbxPreview.Text = (tbxPreview.Text + L_h.RefineLetter("ha", false));
             tbxCurrentKey.Text = strKeyName;
-            Key_Special_Deriv_r.Text = Obj1.RefineLetter("hra", false);
-            Key_Special_Deriv__Ya.Text = Obj1.RefineLetter("hYa", false);
+            Key_Special_Deriv_r.Text = L_h.RefineLetter("hra", false);
+            Key_Special_Deriv__Ya.Text = L_h.RefineLetter("hYa", false);
 
-            Key_Deriv__.Text = Obj1.RefineLetter(strKeyName, false);
-            Key_Deriv__aa.Text = Obj1.RefineLetter(strKeyName + "aa", false);
+            Key_Deriv__.Text = L_h.RefineLetter(strKeyName, false);
+            Key_Deriv__aa.Text = L_h.RefineLetter(strKeyName + "aa", false);
 
-            Key_Deriv__A.Text = Obj1.RefineLetter(strKeyName + "A", false);
-            Key_Deriv_Aa.Text = Obj1.RefineLetter(strKeyName + "Aa", false);
+            Key_Deriv__A.Text = L_h.RefineLetter(strKeyName + "A", false);
+            Key_Deriv_Aa.Text = L_h.RefineLetter(strKeyName + "Aa", false);
 
-            Key_Deriv_i.Text = Obj1.RefineLetter(strKeyName + "i", false);
-            Key_Deriv_ii.Text = Obj1.RefineLetter(strKeyName + "ii", false);
+            Key_Deriv_i.Text = L_h.RefineLetter(strKeyName + "i", false);
+            Key_Deriv_ii.Text = L_h.RefineLetter(strKeyName + "ii", false);
 
-            Key_Deriv_u.Text = Obj1.RefineLetter(strKeyName + "u", false);
-            Key_Deriv_uu.Text = Obj1.RefineLetter(strKeyName + "uu", false);
+            Key_Deriv_u.Text = L_h.RefineLetter(strKeyName + "u", false);
+            Key_Deriv_uu.Text = L_h.RefineLetter(strKeyName + "uu", false);
 
-            Key_Deriv_e.Text = Obj1.RefineLetter(strKeyName + "e", false);
-            Key_Deriv_ei.Text = Obj1.RefineLetter(strKeyName + "ei", false);
+            Key_Deriv_e.Text = L_h.RefineLetter(strKeyName + "e", false);
+            Key_Deriv_ei.Text = L_h.RefineLetter(strKeyName + "ei", false);
 
-            Key_Deriv_o.Text = Obj1.RefineLetter(strKeyName + "o", false);
-            Key_Deriv_oe.Text = Obj1.RefineLetter(strKeyName + "oe", false);
+            Key_Deriv_o.Text = L_h.RefineLetter(strKeyName + "o", false);
+            Key_Deriv_oe.Text = L_h.RefineLetter(strKeyName + "oe", false);
 
-            Key_Deriv_au.Text = Obj1.RefineLetter(strKeyName + "au", false);
-            Key_Deriv_aau.Text = Obj1.RefineLetter(strKeyName + "aau", false);
+            Key_Deriv_au.Text = L_h.RefineLetter(strKeyName + "au", false);
+            Key_Deriv_aau.Text = L_h.RefineLetter(strKeyName + "aau", false);
 
-            Key_Deriv_ru.Text = Obj1.RefineLetter(strKeyName + "ru", false);
-            Key_Deriv_ruu.Text = Obj1.RefineLetter(strKeyName + "ruu", false);
+            Key_Deriv_ru.Text = L_h.RefineLetter(strKeyName + "ru", false);
+            Key_Deriv_ruu.Text = L_h.RefineLetter(strKeyName + "ruu", false);
 
-            Key_Deriv__I.Text = Obj1.RefineLetter(strKeyName + "I", false);
+            Key_Deriv__I.Text = L_h.RefineLetter(strKeyName + "I", false);
 
-            Key_Deriv___I.Text = Obj1.RefineLetter("I", false);
+            Key_Deriv___I.Text = L_h.RefineLetter("I", false);
 
             // SPECIAL CASE SET-01 "r"
 
-            Special_Deriv_r[0] = Obj1.RefineLetter(strKeyName + "r", true);
-            Special_Deriv_r[1] = Obj1.RefineLetter(strKeyName + "raa", true);
-            Special_Deriv_r[2] = Obj1.RefineLetter(strKeyName + "rA", true);
-            Special_Deriv_r[3] = Obj1.RefineLetter(strKeyName + "rAa", true);
-            Special_Deriv_r[4] = Obj1.RefineLetter(strKeyName + "ri", true);
-            Special_Deriv_r[5] = Obj1.RefineLetter(strKeyName + "rii", true);
-            Special_Deriv_r[6] = Obj1.RefineLetter(strKeyName + "ru", true);
-            Special_Deriv_r[7] = Obj1.RefineLetter(strKeyName + "ruu", true);
-            Special_Deriv_r[8] = Obj1.RefineLetter(strKeyName + "re", true);
-            Special_Deriv_r[9] = Obj1.RefineLetter(strKeyName + "rei", true);
-            Special_Deriv_r[10] = Obj1.RefineLetter(strKeyName + "ro", true);
-            Special_Deriv_r[11] = Obj1.RefineLetter(strKeyName + "roe", true);
-            Special_Deriv_r[12] = Obj1.RefineLetter(strKeyName + "rau", true);
-            Special_Deriv_r[13] = Obj1.RefineLetter(strKeyName + "raau", true);
-            Special_Deriv_r[14] = Obj1.RefineLetter(strKeyName + "rru", true);
-            Special_Deriv_r[15] = Obj1.RefineLetter(strKeyName + "rruu", true);
-            Special_Deriv_r[16] = Obj1.RefineLetter(strKeyName + "rI", true);
-            Special_Deriv_r[17] = Obj1.RefineLetter("I", true);
+            Special_Deriv_r[0] = L_h.RefineLetter(strKeyName + "r", true);
+            Special_Deriv_r[1] = L_h.RefineLetter(strKeyName + "raa", true);
+            Special_Deriv_r[2] = L_h.RefineLetter(strKeyName + "rA", true);
+            Special_Deriv_r[3] = L_h.RefineLetter(strKeyName + "rAa", true);
+            Special_Deriv_r[4] = L_h.RefineLetter(strKeyName + "ri", true);
+            Special_Deriv_r[5] = L_h.RefineLetter(strKeyName + "rii", true);
+            Special_Deriv_r[6] = L_h.RefineLetter(strKeyName + "ru", true);
+            Special_Deriv_r[7] = L_h.RefineLetter(strKeyName + "ruu", true);
+            Special_Deriv_r[8] = L_h.RefineLetter(strKeyName + "re", true);
+            Special_Deriv_r[9] = L_h.RefineLetter(strKeyName + "rei", true);
+            Special_Deriv_r[10] = L_h.RefineLetter(strKeyName + "ro", true);
+            Special_Deriv_r[11] = L_h.RefineLetter(strKeyName + "roe", true);
+            Special_Deriv_r[12] = L_h.RefineLetter(strKeyName + "rau", true);
+            Special_Deriv_r[13] = L_h.RefineLetter(strKeyName + "raau", true);
+            Special_Deriv_r[14] = L_h.RefineLetter(strKeyName + "rru", true);
+            Special_Deriv_r[15] = L_h.RefineLetter(strKeyName + "rruu", true);
+            Special_Deriv_r[16] = L_h.RefineLetter(strKeyName + "rI", true);
+            Special_Deriv_r[17] = L_h.RefineLetter("I", true);
 
             // SPECIAL CASE SET-01 "Ya"
 
-            Special_Deriv_Ya[0] = Obj1.RefineLetter(strKeyName + "Y", true);
-            Special_Deriv_Ya[1] = Obj1.RefineLetter(strKeyName + "Yaa", true);
-            Special_Deriv_Ya[2] = Obj1.RefineLetter(strKeyName + "YA", true);
-            Special_Deriv_Ya[3] = Obj1.RefineLetter(strKeyName + "YAa", true);
-            Special_Deriv_Ya[4] = Obj1.RefineLetter(strKeyName + "Yi", true);
-            Special_Deriv_Ya[5] = Obj1.RefineLetter(strKeyName + "Yii", true);
-            Special_Deriv_Ya[6] = Obj1.RefineLetter(strKeyName + "Yu", true);
-            Special_Deriv_Ya[7] = Obj1.RefineLetter(strKeyName + "Yuu", true);
-            Special_Deriv_Ya[8] = Obj1.RefineLetter(strKeyName + "Ye", true);
-            Special_Deriv_Ya[9] = Obj1.RefineLetter(strKeyName + "Yei", true);
-            Special_Deriv_Ya[10] = Obj1.RefineLetter(strKeyName + "Yo", true);
-            Special_Deriv_Ya[11] = Obj1.RefineLetter(strKeyName + "Yoe", true);
-            Special_Deriv_Ya[12] = Obj1.RefineLetter(strKeyName + "Yau", true);
-            Special_Deriv_Ya[13] = Obj1.RefineLetter(strKeyName + "Yaau", true);
-            Special_Deriv_Ya[14] = Obj1.RefineLetter(strKeyName + "Yru", true);
-            Special_Deriv_Ya[15] = Obj1.RefineLetter(strKeyName + "Yruu", true);
-            Special_Deriv_Ya[16] = Obj1.RefineLetter(strKeyName + "YI", true);
-            Special_Deriv_Ya[17] = Obj1.RefineLetter("I", true);
+            Special_Deriv_Ya[0] = L_h.RefineLetter(strKeyName + "Y", true);
+            Special_Deriv_Ya[1] = L_h.RefineLetter(strKeyName + "Yaa", true);
+            Special_Deriv_Ya[2] = L_h.RefineLetter(strKeyName + "YA", true);
+            Special_Deriv_Ya[3] = L_h.RefineLetter(strKeyName + "YAa", true);
+            Special_Deriv_Ya[4] = L_h.RefineLetter(strKeyName + "Yi", true);
+            Special_Deriv_Ya[5] = L_h.RefineLetter(strKeyName + "Yii", true);
+            Special_Deriv_Ya[6] = L_h.RefineLetter(strKeyName + "Yu", true);
+            Special_Deriv_Ya[7] = L_h.RefineLetter(strKeyName + "Yuu", true);
+            Special_Deriv_Ya[8] = L_h.RefineLetter(strKeyName + "Ye", true);
+            Special_Deriv_Ya[9] = L_h.RefineLetter(strKeyName + "Yei", true);
+            Special_Deriv_Ya[10] = L_h.RefineLetter(strKeyName + "Yo", true);
+            Special_Deriv_Ya[11] = L_h.RefineLetter(strKeyName + "Yoe", true);
+            Special_Deriv_Ya[12] = L_h.RefineLetter(strKeyName + "Yau", true);
+            Special_Deriv_Ya[13] = L_h.RefineLetter(strKeyName + "Yaau", true);
+            Special_Deriv_Ya[14] = L_h.RefineLetter(strKeyName + "Yru", true);
+            Special_Deriv_Ya[15] = L_h.RefineLetter(strKeyName + "Yruu", true);
+            Special_Deriv_Ya[16] = L_h.RefineLetter(strKeyName + "YI", true);
+            Special_Deriv_Ya[17] = L_h.RefineLetter("I", true);
         }
         /// <summary>
         /// Same layout as the "s" key, using the "L" letter table.
@@ -229,84 +229,84 @@ namespace EldaTro
         private void Key_Conso__La_Click(object sender, EventArgs e)
         {
             String strKeyName = "L";
-            clsREight.Letter__L Obj1 = new clsREight.Letter__L();
+            clsREight.Letter__L L__L = new clsREight.Letter__L();
             isSpecialModeActive = false;
             gbxDerivedSet01.Visible = true;
             gbxDerivedSet02.Visible = true;
-            tbxPreview.Text = (tbxPreview.Text + Obj1.RefineLetter("La", false));
+            tbxPreview.Text = (tbxPreview.Text + L__L.RefineLetter("La", false));
             tbxCurrentKey.Text = strKeyName;
-            Key_Special_Deriv_r.Text = Obj1.RefineLetter("Lra", false);
-            Key_Special_Deriv__Ya.Text = Obj1.RefineLetter("LYa", false);
+            Key_Special_Deriv_r.Text = L__L.RefineLetter("Lra", false);
+            Key_Special_Deriv__Ya.Text = L__L.RefineLetter("LYa", false);
 
-            Key_Deriv__.Text = Obj1.RefineLetter(strKeyName, false);
-            Key_Deriv__aa.Text = Obj1.RefineLetter(strKeyName + "aa", false);
+            Key_Deriv__.Text = L__L.RefineLetter(strKeyName, false);
+            Key_Deriv__aa.Text = L__L.RefineLetter(strKeyName + "aa", false);
 
-            Key_Deriv__A.Text = Obj1.RefineLetter(strKeyName + "A", false);
-            Key_Deriv_Aa.Text = Obj1.RefineLetter(strKeyName + "Aa", false);
+            Key_Deriv__A.Text = L__L.RefineLetter(strKeyName + "A", false);
+            Key_Deriv_Aa.Text = L__L.RefineLetter(strKeyName + "Aa", false);
 
-            Key_Deriv_i.Text = Obj1.RefineLetter(strKeyName + "i", false);
-            Key_Deriv_ii.Text = Obj1.RefineLetter(strKeyName + "ii", false);
+            Key_Deriv_i.Text = L__L.RefineLetter(strKeyName + "i", false);
+            Key_Deriv_ii.Text = L__L.RefineLetter(strKeyName + "ii", false);
 
-            Key_Deriv_u.Text = Obj1.RefineLetter(strKeyName + "u", false);
-            Key_Deriv_uu.Text = Obj1.RefineLetter(strKeyName + "uu", false);
+            Key_Deriv_u.Text = L__L.RefineLetter(strKeyName + "u", false);
+            Key_Deriv_uu.Text = L__L.RefineLetter(strKeyName + "uu", false);
 
-            Key_Deriv_e.Text = Obj1.RefineLetter(strKeyName + "e", false);
-            Key_Deriv_ei.Text = Obj1.RefineLetter(strKeyName + "ei", false);
+            Key_Deriv_e.Text = L__L.RefineLetter(strKeyName + "e", false);
+            Key_Deriv_ei.Text = L__L.RefineLetter(strKeyName + "ei", false);
 
-            Key_Deriv_o.Text = Obj1.RefineLetter(strKeyName + "o", false);
-            Key_Deriv_oe.Text = Obj1.RefineLetter(strKeyName + "oe", false);
+            Key_Deriv_o.Text = L__L.RefineLetter(strKeyName + "o", false);
+            Key_Deriv_oe.Text = L__L.RefineLetter(strKeyName + "oe", false);
 
-            Key_Deriv_au.Text = Obj1.RefineLetter(strKeyName + "au", false);
-            Key_Deriv_aau.Text = Obj1.RefineLetter(strKeyName + "aau", false);
+            Key_Deriv_au.Text = L__L.RefineLetter(strKeyName + "au", false);
+            Key_Deriv_aau.Text = L__L.RefineLetter(strKeyName + "aau", false);
 
-            Key_Deriv_ru.Text = Obj1.RefineLetter(strKeyName + "ru", false);
-            Key_Deriv_ruu.Text = Obj1.RefineLetter(strKeyName + "ruu", false);
+            Key_Deriv_ru.Text = L__L.RefineLetter(strKeyName + "ru", false);
+            Key_Deriv_ruu.Text = L__L.RefineLetter(strKeyName + "ruu", false);
 
-            Key_Deriv__I.Text = Obj1.RefineLetter(strKeyName + "I", false);
+            Key_Deriv__I.Text = L__L.RefineLetter(strKeyName + "I", false);
 
-            Key_Deriv___I.Text = Obj1.RefineLetter("I", false);
+            Key_Deriv___I.Text = L__L.RefineLetter("I", false);
 
             // SPECIAL CASE SET-01 "r"
 
-            Special_Deriv_r[0] = Obj1.RefineLetter(strKeyName + "r", true);
-            Special_Deriv_r[1] = Obj1.RefineLetter(strKeyName + "raa", true);
-            Special_Deriv_r[2] = Obj1.RefineLetter(strKeyName + "rA", true);
-            Special_Deriv_r[3] = Obj1.RefineLetter(strKeyName + "rAa", true);
-            Special_Deriv_r[4] = Obj1.RefineLetter(strKeyName + "ri", true);
-            Special_Deriv_r[5] = Obj1.RefineLetter(strKeyName + "rii", true);
-            Special_Deriv_r[6] = Obj1.RefineLetter(strKeyName + "ru", true);
-            Special_Deriv_r[7] = Obj1.RefineLetter(strKeyName + "ruu", true);
-            Special_Deriv_r[8] = Obj1.RefineLetter(strKeyName + "re", true);
-            Special_Deriv_r[9] = Obj1.RefineLetter(strKeyName + "rei", true);
-            Special_Deriv_r[10] = Obj1.RefineLetter(strKeyName + "ro", true);
-            Special_Deriv_r[11] = Obj1.RefineLetter(strKeyName + "roe", true);
-            Special_Deriv_r[12] = Obj1.RefineLetter(strKeyName + "rau", true);
-            Special_Deriv_r[13] = Obj1.RefineLetter(strKeyName + "raau", true);
-            Special_Deriv_r[14] = Obj1.RefineLetter(strKeyName + "rru", true);
-            Special_Deriv_r[15] = Obj1.RefineLetter(strKeyName + "rruu", true);
-            Special_Deriv_r[16] = Obj1.RefineLetter(strKeyName + "rI", true);
-            Special_Deriv_r[17] = Obj1.RefineLetter("I", true);
+            Special_Deriv_r[0] = L__L.RefineLetter(strKeyName + "r", true);
+            Special_Deriv_r[1] = L__L.RefineLetter(strKeyName + "raa", true);
+            Special_Deriv_r[2] = L__L.RefineLetter(strKeyName + "rA", true);
+            Special_Deriv_r[3] = L__L.RefineLetter(strKeyName + "rAa", true);
+            Special_Deriv_r[4] = L__L.RefineLetter(strKeyName + "ri", true);
+            Special_Deriv_r[5] = L__L.RefineLetter(strKeyName + "rii", true);
+            Special_Deriv_r[6] = L__L.RefineLetter(strKeyName + "ru", true);
+            Special_Deriv_r[7] = L__L.RefineLetter(strKeyName + "ruu", true);
+            Special_Deriv_r[8] = L__L.RefineLetter(strKeyName + "re", true);
+            Special_Deriv_r[9] = L__L.RefineLetter(strKeyName + "rei", true);
+            Special_Deriv_r[10] = L__L.RefineLetter(strKeyName + "ro", true);
+            Special_Deriv_r[11] = L__L.RefineLetter(strKeyName + "roe", true);
+            Special_Deriv_r[12] = L__L.RefineLetter(strKeyName + "rau", true);
+            Special_Deriv_r[13] = L__L.RefineLetter(strKeyName + "raau", true);
+            Special_Deriv_r[14] = L__L.RefineLetter(strKeyName + "rru", true);
+            Special_Deriv_r[15] = L__L.RefineLetter(strKeyName + "rruu", true);
+            Special_Deriv_r[16] = L__L.RefineLetter(strKeyName + "rI", true);
+            Special_Deriv_r[17] = L__L.RefineLetter("I", true);
 
             // SPECIAL CASE SET-01 "Ya"
 
-            Special_Deriv_Ya[0] = Obj1.RefineLetter(strKeyName + "Y", true);
-            Special_Deriv_Ya[1] = Obj1.RefineLetter(strKeyName + "Yaa", true);
-            Special_Deriv_Ya[2] = Obj1.RefineLetter(strKeyName + "YA", true);
-            Special_Deriv_Ya[3] = Obj1.RefineLetter(strKeyName + "YAa", true);
-            Special_Deriv_Ya[4] = Obj1.RefineLetter(strKeyName + "Yi", true);
-            Special_Deriv_Ya[5] = Obj1.RefineLetter(strKeyName + "Yii", true);
-            Special_Deriv_Ya[6] = Obj1.RefineLetter(strKeyName + "Yu", true);
-            Special_Deriv_Ya[7] = Obj1.RefineLetter(strKeyName + "Yuu", true);
-            Special_Deriv_Ya[8] = Obj1.RefineLetter(strKeyName + "Ye", true);
-            Special_Deriv_Ya[9] = Obj1.RefineLetter(strKeyName + "Yei", true);
-            Special_Deriv_Ya[10] = Obj1.RefineLetter(strKeyName + "Yo", true);
-            Special_Deriv_Ya[11] = Obj1.RefineLetter(strKeyName + "Yoe", true);
-            Special_Deriv_Ya[12] = Obj1.RefineLetter(strKeyName + "Yau", true);
-            Special_Deriv_Ya[13] = Obj1.RefineLetter(strKeyName + "Yaau", true);
-            Special_Deriv_Ya[14] = Obj1.RefineLetter(strKeyName + "Yru", true);
-            Special_Deriv_Ya[15] = Obj1.RefineLetter(strKeyName + "Yruu", true);
-            Special_Deriv_Ya[16] = Obj1.RefineLetter(strKeyName + "YI", true);
-            Special_Deriv_Ya[17] = Obj1.RefineLetter("I", true);
+            Special_Deriv_Ya[0] = L__L.RefineLetter(strKeyName + "Y", true);
+            Special_Deriv_Ya[1] = L__L.RefineLetter(strKeyName + "Yaa", true);
+            Special_Deriv_Ya[2] = L__L.RefineLetter(strKeyName + "YA", true);
+            Special_Deriv_Ya[3] = L__L.RefineLetter(strKeyName + "YAa", true);
+            Special_Deriv_Ya[4] = L__L.RefineLetter(strKeyName + "Yi", true);
+            Special_Deriv_Ya[5] = L__L.RefineLetter(strKeyName + "Yii", true);
+            Special_Deriv_Ya[6] = L__L.RefineLetter(strKeyName + "Yu", true);
+            Special_Deriv_Ya[7] = L__L.RefineLetter(strKeyName + "Yuu", true);
+            Special_Deriv_Ya[8] = L__L.RefineLetter(strKeyName + "Ye", true);
+            Special_Deriv_Ya[9] = L__L.RefineLetter(strKeyName + "Yei", true);
+            Special_Deriv_Ya[10] = L__L.RefineLetter(strKeyName + "Yo", true);
+            Special_Deriv_Ya[11] = L__L.RefineLetter(strKeyName + "Yoe", true);
+            Special_Deriv_Ya[12] = L__L.RefineLetter(strKeyName + "Yau", true);
+            Special_Deriv_Ya[13] = L__L.RefineLetter(strKeyName + "Yaau", true);
+            Special_Deriv_Ya[14] = L__L.RefineLetter(strKeyName + "Yru", true);
+            Special_Deriv_Ya[15] = L__L.RefineLetter(strKeyName + "Yruu", true);
+            Special_Deriv_Ya[16] = L__L.RefineLetter(strKeyName + "YI", true);
+            Special_Deriv_Ya[17] = L__L.RefineLetter("I", true);
         }
         /// <summary>
         /// Same layout as the "s" key, using the "f" letter table.
@@ -314,84 +314,84 @@ namespace EldaTro
         private void Key_Conso_fa_Click(object sender, EventArgs e)
         {
             String strKeyName = "f";
-            clsREight.Letter_f Obj1 = new clsREight.Letter_f();
+            clsREight.Letter_f L_f = new clsREight.Letter_f();
             isSpecialModeActive = false;
             gbxDerivedSet01.Visible = true;
             gbxDerivedSet02.Visible = true;
-            tbxPreview.Text = (tbxPreview.Text + Obj1.RefineLetter("fa", false));
+            tbxPreview.Text = (tbxPreview.Text + L_f.RefineLetter("fa", false));
             tbxCurrentKey.Text = strKeyName;
-            Key_Special_Deriv_r.Text = Obj1.RefineLetter("fra", false);
-            Key_Special_Deriv__Ya.Text = Obj1.RefineLetter("fYa", false);
+            Key_Special_Deriv_r.Text = L_f.RefineLetter("fra", false);
+            Key_Special_Deriv__Ya.Text = L_f.RefineLetter("fYa", false);
 
-            Key_Deriv__.Text = Obj1.RefineLetter(strKeyName, false);
-            Key_Deriv__aa.Text = Obj1.RefineLetter(strKeyName + "aa", false);
+            Key_Deriv__.Text = L_f.RefineLetter(strKeyName, false);
+            Key_Deriv__aa.Text = L_f.RefineLetter(strKeyName + "aa", false);
 
-            Key_Deriv__A.Text = Obj1.RefineLetter(strKeyName + "A", false);
-            Key_Deriv_Aa.Text = Obj1.RefineLetter(strKeyName + "Aa", false);
+            Key_Deriv__A.Text = L_f.RefineLetter(strKeyName + "A", false);
+            Key_Deriv_Aa.Text = L_f.RefineLetter(strKeyName + "Aa", false);
 
-            Key_Deriv_i.Text = Obj1.RefineLetter(strKeyName + "i", false);
-            Key_Deriv_ii.Text = Obj1.RefineLetter(strKeyName + "ii", false);
+            Key_Deriv_i.Text = L_f.RefineLetter(strKeyName + "i", false);
+            Key_Deriv_ii.Text = L_f.RefineLetter(strKeyName + "ii", false);
 
-            Key_Deriv_u.Text = Obj1.RefineLetter(strKeyName + "u", false);
-            Key_Deriv_uu.Text = Obj1.RefineLetter(strKeyName + "uu", false);
+            Key_Deriv_u.Text = L_f.RefineLetter(strKeyName + "u", false);
+            Key_Deriv_uu.Text = L_f.RefineLetter(strKeyName + "uu", false);
 
-            Key_Deriv_e.Text = Obj1.RefineLetter(strKeyName + "e", false);
-            Key_Deriv_ei.Text = Obj1.RefineLetter(strKeyName + "ei", false);
+            Key_Deriv_e.Text = L_f.RefineLetter(strKeyName + "e", false);
+            Key_Deriv_ei.Text = L_f.RefineLetter(strKeyName + "ei", false);
 
-            Key_Deriv_o.Text = Obj1.RefineLetter(strKeyName + "o", false);
-            Key_Deriv_oe.Text = Obj1.RefineLetter(strKeyName + "oe", false);
+            Key_Deriv_o.Text = L_f.RefineLetter(strKeyName + "o", false);
+            Key_Deriv_oe.Text = L_f.RefineLetter(strKeyName + "oe", false);
 
-            Key_Deriv_au.Text = Obj1.RefineLetter(strKeyName + "au", false);
-            Key_Deriv_aau.Text = Obj1.RefineLetter(strKeyName + "aau", false);
+            Key_Deriv_au.Text = L_f.RefineLetter(strKeyName + "au", false);
+            Key_Deriv_aau.Text = L_f.RefineLetter(strKeyName + "aau", false);
 
-            Key_Deriv_ru.Text = Obj1.RefineLetter(strKeyName + "ru", false);
-            Key_Deriv_ruu.Text = Obj1.RefineLetter(strKeyName + "ruu", false);
+            Key_Deriv_ru.Text = L_f.RefineLetter(strKeyName + "ru", false);
+            Key_Deriv_ruu.Text = L_f.RefineLetter(strKeyName + "ruu", false);
 
-            Key_Deriv__I.Text = Obj1.RefineLetter(strKeyName + "I", false);
+            Key_Deriv__I.Text = L_f.RefineLetter(strKeyName + "I", false);
 
-            Key_Deriv___I.Text = Obj1.RefineLetter("I", false);
+            Key_Deriv___I.Text = L_f.RefineLetter("I", false);
 
             // SPECIAL CASE SET-01 "r"
 
-            Special_Deriv_r[0] = Obj1.RefineLetter(strKeyName + "r", true);
-            Special_Deriv_r[1] = Obj1.RefineLetter(strKeyName + "raa", true);
-            Special_Deriv_r[2] = Obj1.RefineLetter(strKeyName + "rA", true);
-            Special_Deriv_r[3] = Obj1.RefineLetter(strKeyName + "rAa", true);
-            Special_Deriv_r[4] = Obj1.RefineLetter(strKeyName + "ri", true);
-            Special_Deriv_r[5] = Obj1.RefineLetter(strKeyName + "rii", true);
-            Special_Deriv_r[6] = Obj1.RefineLetter(strKeyName + "ru", true);
-            Special_Deriv_r[7] = Obj1.RefineLetter(strKeyName + "ruu", true);
-            Special_Deriv_r[8] = Obj1.RefineLetter(strKeyName + "re", true);
-            Special_Deriv_r[9] = Obj1.RefineLetter(strKeyName + "rei", true);
-            Special_Deriv_r[10] = Obj1.RefineLetter(strKeyName + "ro", true);
-            Special_Deriv_r[11] = Obj1.RefineLetter(strKeyName + "roe", true);
-            Special_Deriv_r[12] = Obj1.RefineLetter(strKeyName + "rau", true);
-            Special_Deriv_r[13] = Obj1.RefineLetter(strKeyName + "raau", true);
-            Special_Deriv_r[14] = Obj1.RefineLetter(strKeyName + "rru", true);
-            Special_Deriv_r[15] = Obj1.RefineLetter(strKeyName + "rruu", true);
-            Special_Deriv_r[16] = Obj1.RefineLetter(strKeyName + "rI", true);
-            Special_Deriv_r[17] = Obj1.RefineLetter("I", true);
+            Special_Deriv_r[0] = L_f.RefineLetter(strKeyName + "r", true);
+            Special_Deriv_r[1] = L_f.RefineLetter(strKeyName + "raa", true);
+            Special_Deriv_r[2] = L_f.RefineLetter(strKeyName + "rA", true);
+            Special_Deriv_r[3] = L_f.RefineLetter(strKeyName + "rAa", true);
+            Special_Deriv_r[4] = L_f.RefineLetter(strKeyName + "ri", true);
+            Special_Deriv_r[5] = L_f.RefineLetter(strKeyName + "rii", true);
+            Special_Deriv_r[6] = L_f.RefineLetter(strKeyName + "ru", true);
+            Special_Deriv_r[7] = L_f.RefineLetter(strKeyName + "ruu", true);
+            Special_Deriv_r[8] = L_f.RefineLetter(strKeyName + "re", true);
+            Special_Deriv_r[9] = L_f.RefineLetter(strKeyName + "rei", true);
+            Special_Deriv_r[10] = L_f.RefineLetter(strKeyName + "ro", true);
+            Special_Deriv_r[11] = L_f.RefineLetter(strKeyName + "roe", true);
+            Special_Deriv_r[12] = L_f.RefineLetter(strKeyName + "rau", true);
+            Special_Deriv_r[13] = L_f.RefineLetter(strKeyName + "raau", true);
+            Special_Deriv_r[14] = L_f.RefineLetter(strKeyName + "rru", true);
+            Special_Deriv_r[15] = L_f.RefineLetter(strKeyName + "rruu", true);
+            Special_Deriv_r[16] = L_f.RefineLetter(strKeyName + "rI", true);
+            Special_Deriv_r[17] = L_f.RefineLetter("I", true);
 
             // SPECIAL CASE SET-01 "Ya"
 
-            Special_Deriv_Ya[0] = Obj1.RefineLetter(strKeyName + "Y", true);
-            Special_Deriv_Ya[1] = Obj1.RefineLetter(strKeyName + "Yaa", true);
-            Special_Deriv_Ya[2] = Obj1.RefineLetter(strKeyName + "YA", true);
-            Special_Deriv_Ya[3] = Obj1.RefineLetter(strKeyName + "YAa", true);
-            Special_Deriv_Ya[4] = Obj1.RefineLetter(strKeyName + "Yi", true);
-            Special_Deriv_Ya[5] = Obj1.RefineLetter(strKeyName + "Yii", true);
-            Special_Deriv_Ya[6] = Obj1.RefineLetter(strKeyName + "Yu", true);
-            Special_Deriv_Ya[7] = Obj1.RefineLetter(strKeyName + "Yuu", true);
-            Special_Deriv_Ya[8] = Obj1.RefineLetter(strKeyName + "Ye", true);
-            Special_Deriv_Ya[9] = Obj1.RefineLetter(strKeyName + "Yei", true);
-            Special_Deriv_Ya[10] = Obj1.RefineLetter(strKeyName + "Yo", true);
-            Special_Deriv_Ya[11] = Obj1.RefineLetter(strKeyName + "Yoe", true);
-            Special_Deriv_Ya[12] = Obj1.RefineLetter(strKeyName + "Yau", true);
-            Special_Deriv_Ya[13] = Obj1.RefineLetter(strKeyName + "Yaau", true);
-            Special_Deriv_Ya[14] = Obj1.RefineLetter(strKeyName + "Yru", true);
-            Special_Deriv_Ya[15] = Obj1.RefineLetter(strKeyName + "Yruu", true);
-            Special_Deriv_Ya[16] = Obj1.RefineLetter(strKeyName + "YI", true);
-            Special_Deriv_Ya[17] = Obj1.RefineLetter("I", true);
+            Special_Deriv_Ya[0] = L_f.RefineLetter(strKeyName + "Y", true);
+            Special_Deriv_Ya[1] = L_f.RefineLetter(strKeyName + "Yaa", true);
+            Special_Deriv_Ya[2] = L_f.RefineLetter(strKeyName + "YA", true);
+            Special_Deriv_Ya[3] = L_f.RefineLetter(strKeyName + "YAa", true);
+            Special_Deriv_Ya[4] = L_f.RefineLetter(strKeyName + "Yi", true);
+            Special_Deriv_Ya[5] = L_f.RefineLetter(strKeyName + "Yii", true);
+            Special_Deriv_Ya[6] = L_f.RefineLetter(strKeyName + "Yu", true);
+            Special_Deriv_Ya[7] = L_f.RefineLetter(strKeyName + "Yuu", true);
+            Special_Deriv_Ya[8] = L_f.RefineLetter(strKeyName + "Ye", true);
+            Special_Deriv_Ya[9] = L_f.RefineLetter(strKeyName + "Yei", true);
+            Special_Deriv_Ya[10] = L_f.RefineLetter(strKeyName + "Yo", true);
+            Special_Deriv_Ya[11] = L_f.RefineLetter(strKeyName + "Yoe", true);
+            Special_Deriv_Ya[12] = L_f.RefineLetter(strKeyName + "Yau", true);
+            Special_Deriv_Ya[13] = L_f.RefineLetter(strKeyName + "Yaau", true);
+            Special_Deriv_Ya[14] = L_f.RefineLetter(strKeyName + "Yru", true);
+            Special_Deriv_Ya[15] = L_f.RefineLetter(strKeyName + "Yruu", true);
+            Special_Deriv_Ya[16] = L_f.RefineLetter(strKeyName + "YI", true);
+            Special_Deriv_Ya[17] = L_f.RefineLetter("I", true);
         }
 
 

@@ -41,217 +41,217 @@ namespace EldaTro
             // this method.
             try
             {
-                this.tbxPreview.Font = new System.Drawing.Font(FontName, PresentationFontSize, PresentationFontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.tbxPreview.Font = new System.Drawing.Font(FontName, PresentationFontSize, PresentationFontStyle, System.Drawing.GraphicsUnit.Point, 0);
             }
             catch (Exception exception)
             {
                 System.Windows.Forms.MessageBox.Show("[Code - 100001] \nThere was a problem in loading the fonts.", System.Windows.Forms.Application.ProductName + " " + System.Windows.Forms.Application.ProductVersion, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk, System.Windows.Forms.MessageBoxDefaultButton.Button1);
             }
 
-            Key_Vowel_a.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Vowel_a.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Vowel_a.Text = MatchSinglishCharacter("a");
 
-            Key_Vowel_aa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Vowel_aa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Vowel_aa.Text = MatchSinglishCharacter("aa");
 
-            Key_Vowel__A.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Vowel__A.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Vowel__A.Text = MatchSinglishCharacter("A");
 
-            Key_Vowel__Aa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Vowel__Aa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Vowel__Aa.Text = MatchSinglishCharacter("Aa");
 
-            Key_Vowel_i.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Vowel_i.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Vowel_i.Text = MatchSinglishCharacter("i");
 
-            Key_Vowel_ii.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Vowel_ii.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Vowel_ii.Text = MatchSinglishCharacter("ii");
 
-            Key_Vowel_u.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Vowel_u.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Vowel_u.Text = MatchSinglishCharacter("u");
 
-            Key_Vowel_uu.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Vowel_uu.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Vowel_uu.Text = MatchSinglishCharacter("uu");
 
-            Key_Vowel_BackSlash_R.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Vowel_BackSlash_R.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Vowel_BackSlash_R.Text = MatchSinglishCharacter("\\R");
 
-            Key_Vowel_BackSlash_RU.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Vowel_BackSlash_RU.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Vowel_BackSlash_RU.Text = MatchSinglishCharacter("\\RU");
 
-            Key_Vowel_e.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Vowel_e.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Vowel_e.Text = MatchSinglishCharacter("e");
 
-            Key_Vowel_ei.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Vowel_ei.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Vowel_ei.Text = MatchSinglishCharacter("ei");
 
-            Key_Vowel_eai.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Vowel_eai.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Vowel_eai.Text = MatchSinglishCharacter("eai");
 
-            Key_Vowel_o.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Vowel_o.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Vowel_o.Text = MatchSinglishCharacter("o");
 
-            Key_Vowel_oe.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Vowel_oe.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Vowel_oe.Text = MatchSinglishCharacter("oe");
 
-            Key_Vowel_au.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Vowel_au.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Vowel_au.Text = MatchSinglishCharacter("au");
 
-            Key_Vowel_aBackSlashn.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Vowel_aBackSlashn.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Vowel_aBackSlashn.Text = MatchSinglishCharacter("a\\n");
 
-            Key_Vowel_aBackSlashh.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Vowel_aBackSlashh.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Vowel_aBackSlashh.Text = MatchSinglishCharacter("a\\h");
 
-            Key_Vowel_BackSlashn.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Vowel_BackSlashn.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Vowel_BackSlashn.Text = MatchSinglishCharacter("\\n");
 
-            Key_Vowel_BackSlashh.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Vowel_BackSlashh.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Vowel_BackSlashh.Text = MatchSinglishCharacter("\\h");
 
-            Key_Conso_ka.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_ka.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_ka.Text = MatchSinglishCharacter("ka");
 
-            Key_Conso__Ka.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso__Ka.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso__Ka.Text = MatchSinglishCharacter("Ka");
 
-            Key_Conso_ga.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_ga.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_ga.Text = MatchSinglishCharacter("ga");
 
-            Key_Conso__Ga.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso__Ga.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso__Ga.Text = MatchSinglishCharacter("Ga");
 
-            Key_Conso_BackSlashNa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_BackSlashNa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_BackSlashNa.Text = MatchSinglishCharacter("\\Na");
 
-            Key_Conso_nnga.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_nnga.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_nnga.Text = MatchSinglishCharacter("nnga");
 
-            Key_Conso_cha.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_cha.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_cha.Text = MatchSinglishCharacter("cha");
 
-            Key_Conso__Cha.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso__Cha.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso__Cha.Text = MatchSinglishCharacter("Cha");
 
-            Key_Conso_ja.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_ja.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_ja.Text = MatchSinglishCharacter("ja");
 
-            Key_Conso_qa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_qa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_qa.Text = MatchSinglishCharacter("qa");
 
-            Key_Conso_KNa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_KNa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_KNa.Text = MatchSinglishCharacter("KNa");
 
-            Key_Conso_GNa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_GNa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_GNa.Text = MatchSinglishCharacter("GNa");
 
-            Key_Conso_ta.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_ta.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_ta.Text = MatchSinglishCharacter("ta");
 
-            Key_Conso__Ta.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso__Ta.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso__Ta.Text = MatchSinglishCharacter("Ta");
 
-            Key_Conso_da.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_da.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_da.Text = MatchSinglishCharacter("da");
 
-            Key_Conso__Da.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso__Da.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso__Da.Text = MatchSinglishCharacter("Da");
 
-            Key_Conso_Na.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_Na.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_Na.Text = MatchSinglishCharacter("Na");
 
-            Key_Conso_nnda.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_nnda.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_nnda.Text = MatchSinglishCharacter("nnda");
 
-            Key_Conso_tha.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_tha.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_tha.Text = MatchSinglishCharacter("tha");
 
-            Key_Conso__Tha.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso__Tha.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso__Tha.Text = MatchSinglishCharacter("Tha");
 
-            Key_Conso_dha.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_dha.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_dha.Text = MatchSinglishCharacter("dha");
 
-            Key_Conso__Dha.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso__Dha.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso__Dha.Text = MatchSinglishCharacter("Dha");
 
-            Key_Conso__na.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso__na.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso__na.Text = MatchSinglishCharacter("na");
 
-            Key_Conso_nndha.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_nndha.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_nndha.Text = MatchSinglishCharacter("nndha");
 
-            Key_Conso_pa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_pa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_pa.Text = MatchSinglishCharacter("pa");
 
-            Key_Conso__Pa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso__Pa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso__Pa.Text = MatchSinglishCharacter("Pa");
 
-            Key_Conso_ba.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_ba.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_ba.Text = MatchSinglishCharacter("ba");
 
-            Key_Conso_bha.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_bha.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_bha.Text = MatchSinglishCharacter("bha");
 
-            Key_Conso_ma.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_ma.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_ma.Text = MatchSinglishCharacter("ma");
 
-            Key_Conso__Ba.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso__Ba.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso__Ba.Text = MatchSinglishCharacter("Ba");
 
-            Key_Conso_ya.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_ya.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_ya.Text = MatchSinglishCharacter("ya");
 
-            Key_Conso_ra.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_ra.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_ra.Text = MatchSinglishCharacter("ra");
 
-            Key_Conso_la.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_la.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_la.Text = MatchSinglishCharacter("la");
 
-            Key_Conso_wa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_wa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_wa.Text = MatchSinglishCharacter("wa");
 
-            Key_Conso_sha.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_sha.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_sha.Text = MatchSinglishCharacter("sha");
 
-            Key_Conso__Sha.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso__Sha.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso__Sha.Text = MatchSinglishCharacter("Sha");
 
-            Key_Conso_sa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_sa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_sa.Text = MatchSinglishCharacter("sa");
 
-            Key_Conso_ha.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_ha.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_ha.Text = MatchSinglishCharacter("ha");
 
-            Key_Conso__La.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso__La.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso__La.Text = MatchSinglishCharacter("La");
 
-            Key_Conso_fa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Conso_fa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             Key_Conso_fa.Text = MatchSinglishCharacter("fa");
 
-            Key_Special_Deriv_r.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            Key_Special_Deriv__Ya.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Special_Deriv_r.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
+            Key_Special_Deriv__Ya.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
 
-            Key_Deriv__.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            Key_Deriv__aa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            Key_Deriv__A.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            Key_Deriv_Aa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            Key_Deriv_i.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            Key_Deriv_ii.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            Key_Deriv_u.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            Key_Deriv_uu.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            Key_Deriv_e.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            Key_Deriv_ei.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            Key_Deriv_o.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            Key_Deriv_oe.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            Key_Deriv_au.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            Key_Deriv_aau.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            Key_Deriv_ru.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            Key_Deriv_ruu.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Deriv__.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
+            Key_Deriv__aa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
+            Key_Deriv__A.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
+            Key_Deriv_Aa.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
+            Key_Deriv_i.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
+            Key_Deriv_ii.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
+            Key_Deriv_u.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
+            Key_Deriv_uu.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
+            Key_Deriv_e.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
+            Key_Deriv_ei.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
+            Key_Deriv_o.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
+            Key_Deriv_oe.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
+            Key_Deriv_au.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
+            Key_Deriv_aau.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
+            Key_Deriv_ru.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
+            Key_Deriv_ruu.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
             // Key_Deriv_i is assigned a second time with the same values, which leaves the result
             // unchanged.
-            Key_Deriv_i.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            Key_Deriv__I.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            Key_Deriv___I.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Key_Deriv_i.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
+            Key_Deriv__I.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
+            Key_Deriv___I.Font = new System.Drawing.Font(FontName, FontSize, FontStyle, System.Drawing.GraphicsUnit.Point, 0);
 
             // Both derived panels start hidden and appear only after a consonant is chosen.
             gbxDerivedSet01.Visible = false;
@@ -487,11 +487,9 @@ namespace EldaTro
                 // Marks that the preview now ends in a two-character unit, so the next derived key
                 // in GeneratePreview strips two characters instead of one.
                 isSpecialModeActive = true;
-                string CurrentKeyTemp = tbxCurrentKey.Text;
                 // "r" is appended to the romanised key sequence to record the special form;
                 // derived keys then add their vowel suffix after it.
-                CurrentKeyTemp = CurrentKeyTemp + "r";
-                tbxCurrentKey.Text = CurrentKeyTemp;
+                tbxCurrentKey.Text = tbxCurrentKey.Text + "r";
                 Key_Deriv__.Text = this.Special_Deriv_r[0]; //-
                 Key_Deriv__aa.Text = this.Special_Deriv_r[1]; //aa
                 Key_Deriv__A.Text = this.Special_Deriv_r[2]; //A
@@ -513,7 +511,7 @@ namespace EldaTro
                 gbxDerivedSet01.Visible = false;
                 // Index 0 holds "-" when this table has no plain form; the second derived panel is
                 // then hidden, while a non-"-" value leaves its visibility as it was.
-                if (this.Special_Deriv_r[0].ToString() == "-")
+                if (this.Special_Deriv_r[0] == "-")
                 {
                     gbxDerivedSet02.Visible = false;
                 }
@@ -538,9 +536,7 @@ namespace EldaTro
                 tbxPreview.Text = Key_Special_Deriv__Ya.Text;
             }
             isSpecialModeActive = true;
-            string CurrentKeyTemp = tbxCurrentKey.Text;
-            CurrentKeyTemp = CurrentKeyTemp + "Y";
-            tbxCurrentKey.Text = CurrentKeyTemp;
+            tbxCurrentKey.Text = tbxCurrentKey.Text + "Y";
             Key_Deriv__.Text = this.Special_Deriv_Ya[0]; //-
             Key_Deriv__aa.Text = this.Special_Deriv_Ya[1]; //aa
             Key_Deriv__A.Text = this.Special_Deriv_Ya[2]; //A
@@ -561,7 +557,7 @@ namespace EldaTro
             Key_Deriv___I.Text = this.Special_Deriv_Ya[17]; //I
             gbxDerivedSet01.Visible = false;
             // Same rule as for ra: a "-" at index 0 hides the second derived panel.
-            if (this.Special_Deriv_Ya[0].ToString() == "-")
+            if (this.Special_Deriv_Ya[0] == "-")
             {
                 gbxDerivedSet02.Visible = false;
             }

@@ -27,10 +27,10 @@ namespace EldaTro
 			if (tbxSource.Font.Size <= 12.25f && tbxSource.Font.Size > 8.25f)
 			{
 
-				tbxSource.Font = new System.Drawing.Font("Microsoft Sans Serif", tbxSource.Font.Size - 1f, FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				tbxSource.Font = new System.Drawing.Font("Microsoft Sans Serif", tbxSource.Font.Size - 1f, FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			}
 			else
-				tbxSource.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.25f, FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				tbxSource.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.25f, FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 		}
 
         private void tsResetFontSize_Click(object sender, EventArgs e)
@@ -48,13 +48,10 @@ namespace EldaTro
             System.Drawing.FontStyle selectedFontStyle;
 
             // SelectedItem is cast straight to FontItem. With no selection, item is null and the
-            // next read throws. The presentation size and style are assigned last, so those are
-            // what SetSinglishMode receives.
+            // next read throws. SetSinglishMode receives the presentation size and style.
             FontItem item = (FontItem)cmbFontList.SelectedItem;
                 selectedFont = item.FontName;
-                selectedFontSize = item.FontSize;
                 selectedFontSize = item.PresentationFontSize;
-                selectedFontStyle = item.FontStyle;
                 selectedFontStyle = item.PresentationFontStyle;
 
             SetSinglishMode(selectedFont, selectedFontSize, selectedFontStyle);

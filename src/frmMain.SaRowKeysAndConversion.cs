@@ -490,7 +490,7 @@ namespace EldaTro
 
             foreach (string Word in Words)
             {
-                tmpRefinedWord = SinglishWordProcess(Word.ToString());
+                tmpRefinedWord = SinglishWordProcess(Word);
                 // The first word gets no leading space. Every later word is preceded by one space,
                 // unless the word before it produced a line break.
                 if (WordIndex == 0)

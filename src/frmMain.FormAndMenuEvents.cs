@@ -93,13 +93,13 @@ namespace EldaTro
         {
             double percent = 0;
             double dblFixedSize = Convert.ToDouble(fixedSize);
-            double dblLookupCount = Convert.ToDouble(loopCount);
+            double dblLoopCount = Convert.ToDouble(loopCount);
             int RoundedPercent = 0;
 
             // Returns loopCount as a whole percentage of fixedSize. Example: 3 of 8 is 37.5, which
             // rounds to 38, because Math.Round rounds half to even. A fixedSize of 0 gives
             // infinity or NaN, and Convert.ToInt32 throws on that.
-            percent = (dblLookupCount / dblFixedSize) * 100;
+            percent = (dblLoopCount / dblFixedSize) * 100;
             RoundedPercent = Convert.ToInt32(Math.Round(percent));
 
             return RoundedPercent;
@@ -119,14 +119,14 @@ namespace EldaTro
 
             // The cast assumes the list only holds FontItem entries, which is what LoadFontStyles
             // adds.
-            FontItem x = (FontItem)cmbFontList.SelectedItem;
+            FontItem item = (FontItem)cmbFontList.SelectedItem;
 
             //Assign current font information from the font collection
-            FontName = x.FontName;
-            FontSize = x.FontSize;
-            FontSizeToShowInPresentation = x.PresentationFontSize;
-            FontStyle = x.FontStyle;
-            PresentationFontStyle = x.PresentationFontStyle;
+            FontName = item.FontName;
+            FontSize = item.FontSize;
+            FontSizeToShowInPresentation = item.PresentationFontSize;
+            FontStyle = item.FontStyle;
+            PresentationFontStyle = item.PresentationFontStyle;
 
             // The preview is regenerated before the character keys and Singlish mode are applied
             // with the new font.
@@ -952,14 +952,14 @@ namespace EldaTro
                 float FontSizeToShowInPresentation = 0.0F;
                 FontStyle FontStyle, PresentationFontStyle;
 
-                FontItem x = (FontItem)cmbFontList.SelectedItem;
+                FontItem item = (FontItem)cmbFontList.SelectedItem;
 
                 //Assign current font information from the font collection
-                FontName = x.FontName;
-                FontSize = x.FontSize;
-                FontSizeToShowInPresentation = x.PresentationFontSize;
-                FontStyle = x.FontStyle;
-                PresentationFontStyle = x.PresentationFontStyle;
+                FontName = item.FontName;
+                FontSize = item.FontSize;
+                FontSizeToShowInPresentation = item.PresentationFontSize;
+                FontStyle = item.FontStyle;
+                PresentationFontStyle = item.PresentationFontStyle;
                 
                 SetCharacterKeys(FontName, FontSize, FontSizeToShowInPresentation, FontStyle, PresentationFontStyle);
                 SetSinglishMode(FontName, FontSizeToShowInPresentation, PresentationFontStyle);
@@ -968,7 +968,7 @@ namespace EldaTro
 
         private bool isFontExist(string FontName)
         {
-            bool HasFund = false;
+            bool HasFound = false;
             // The font name must match an installed family name exactly, including case and
             // trailing dots.
             System.Drawing.Text.InstalledFontCollection iFont = new System.Drawing.Text.InstalledFontCollection();
@@ -977,11 +977,11 @@ namespace EldaTro
             {
                 if (family.Name == FontName)
                 {
-                    HasFund = true;
+                    HasFound = true;
                 }
             }
 
-            return HasFund;
+            return HasFound;
         }
 
         private void tsMoreFontStyles_Click(object sender, EventArgs e)
